@@ -52,6 +52,26 @@ namespace CrystalAnalysisCommLayerLib
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void InterfaceSupportsErrorInfo([In] ref Guid riid);
+
+        /// <summary>
+        /// The events of _ISACommunicationChannelEvents, which the runtime connects through its
+        /// provider.
+        /// </summary>
+        public virtual extern event _ISACommunicationChannelEvents_OnStartingEventHandler OnStarting;
+
+        public virtual extern event _ISACommunicationChannelEvents_OnStartedEventHandler OnStarted;
+
+        public virtual extern event _ISACommunicationChannelEvents_OnStoppingEventHandler OnStopping;
+
+        public virtual extern event _ISACommunicationChannelEvents_OnStoppedEventHandler OnStopped;
+
+        public virtual extern event _ISACommunicationChannelEvents_OnAbortingEventHandler OnAborting;
+
+        public virtual extern event _ISACommunicationChannelEvents_OnAbortedEventHandler OnAborted;
+
+        public virtual extern event _ISACommunicationChannelEvents_OnSendingRequestEventHandler OnSendingRequest;
+
+        public virtual extern event _ISACommunicationChannelEvents_OnSentRequestEventHandler OnSentRequest;
     }
 
     /// <summary>

@@ -1,0 +1,14 @@
+// Stand-in for the interop assembly of the engine's cube definition model type library (CrystalReportsCubeDefModelLib),
+// which is the maker's and is not fetched here: every type that the two libraries name, declared
+// plainly. No member of these types is called here, so the interfaces are empty and the enums
+// carry only the members that the code names.
+namespace CrystalReportsCubeDefModelLib
+{
+    public interface Dimension { }
+
+    public interface HierarchyLevel { }
+
+    public interface Measure { }
+
+    public enum CrDateHierarchyOptionsEnum { }
+}
