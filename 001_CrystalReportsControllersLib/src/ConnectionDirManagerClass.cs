@@ -53,5 +53,21 @@ namespace CrystalReportsControllersLib
         /// </summary>
         [DispId(15)]
         public virtual extern void Refresh([In, MarshalAs(UnmanagedType.Interface)] CrystalReportsDataDefModelLib.ISCRDirectoryItem Parent);
+
+        /// <summary>
+        /// The events of _ISCRConnectionDirManagerEvents, which the runtime connects through its
+        /// provider.
+        /// </summary>
+        public virtual extern event _ISCRConnectionDirManagerEvents_OnDirectoryStructureChangedEventHandler OnDirectoryStructureChanged;
+
+        public virtual extern event _ISCRConnectionDirManagerEvents_OnDirectoryItemStructureChangedEventHandler OnDirectoryItemStructureChanged;
+
+        public virtual extern event _ISCRConnectionDirManagerEvents_OnConnectionDirectoryFetchedEventHandler OnConnectionDirectoryFetched;
+
+        public virtual extern event _ISCRConnectionDirManagerEvents_OnDirectoryItemChildrenFetchedEventHandler OnDirectoryItemChildrenFetched;
+
+        public virtual extern event _ISCRConnectionDirManagerEvents_OnTableFieldsFetchedEventHandler OnTableFieldsFetched;
+
+        public virtual extern event _ISCRConnectionDirManagerEvents_OnTablesFetchedEventHandler OnTablesFetched;
     }
 }

@@ -163,5 +163,31 @@ namespace CrystalReportsControllersLib
 		[DispId(56)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public extern virtual void SetSQLCommandTable([In, MarshalAs(UnmanagedType.Interface)] CrystalReportsDataDefModelLib.ConnectionInfo connInfo, [In, MarshalAs(UnmanagedType.BStr)] string NewTableName, [In, MarshalAs(UnmanagedType.BStr)] string sqlString);
+
+		/// <summary>
+		/// The events of _ISCRDatabaseControllerEvents, which the runtime connects through its
+		/// provider.
+		/// </summary>
+		public virtual extern event _ISCRDatabaseControllerEvents_OnChangedEventHandler OnChanged;
+
+		public virtual extern event _ISCRDatabaseControllerEvents_OnAddedEventHandler OnAdded;
+
+		public virtual extern event _ISCRDatabaseControllerEvents_OnRemovedEventHandler OnRemoved;
+
+		public virtual extern event _ISCRDatabaseControllerEvents_OnChangingEventHandler OnChanging;
+
+		public virtual extern event _ISCRDatabaseControllerEvents_OnAddingEventHandler OnAdding;
+
+		public virtual extern event _ISCRDatabaseControllerEvents_OnRemovingEventHandler OnRemoving;
+
+		public virtual extern event _ISCRDatabaseControllerEvents_OnBeginTransactionEventHandler OnBeginTransaction;
+
+		public virtual extern event _ISCRDatabaseControllerEvents_OnEndTransactionEventHandler OnEndTransaction;
+
+		public virtual extern event _ISCRDatabaseControllerEvents_OnAliasChangedEventHandler OnAliasChanged;
+
+		public virtual extern event _ISCRDatabaseControllerEvents_OnDataSourceChangingEventHandler OnDataSourceChanging;
+
+		public virtual extern event _ISCRDatabaseControllerEvents_OnDataSourceChangedEventHandler OnDataSourceChanged;
 	}
 }

@@ -48,9 +48,9 @@ namespace CrystalReportsControllersLib
          [In] int ToIndex,
          [In, MarshalAs(UnmanagedType.IDispatch)] object ObjectMoved);
       /// <summary>
-      /// Before-notice: DispIds 5 to 8 pair with the after-notices 1 to 4. C# requires both outputs
-      /// to be assigned on every path, and these outputs are how the change is vetoed. ErrorInfo is
-      /// marshaled as a VARIANT.
+      /// Before-notice: DispIds 5 to 8 pair with the after-notices 1 to 4. The two by-ref values
+      /// are how the change is vetoed, and they come back unchanged when no handler sets them.
+      /// ErrorInfo is marshaled as a VARIANT.
       /// </summary>
       [DispId(5)]
       [MethodImpl(MethodImplOptions.InternalCall)]
@@ -58,24 +58,24 @@ namespace CrystalReportsControllersLib
          [In] CrystalReportsControllersLib.CrCubeDefTypeEnum CubeDefType,
          [In] int Index,
          [In, MarshalAs(UnmanagedType.IDispatch)] object ObjectToChange, 
-         out int ErrorCode, 
-         [Out, MarshalAs(UnmanagedType.Struct)] out object ErrorInfo);
+         ref int ErrorCode, 
+         [MarshalAs(UnmanagedType.Struct)] ref object ErrorInfo);
       [DispId(6)]
       [MethodImpl(MethodImplOptions.InternalCall)]
       void OnAdding(
          [In] CrystalReportsControllersLib.CrCubeDefTypeEnum CubeDefType,
          [In] int Index,
          [In, MarshalAs(UnmanagedType.IDispatch)] object ObjectToAdd, 
-         out int ErrorCode, 
-         [Out, MarshalAs(UnmanagedType.Struct)] out object ErrorInfo);
+         ref int ErrorCode, 
+         [MarshalAs(UnmanagedType.Struct)] ref object ErrorInfo);
       [DispId(7)]
       [MethodImpl(MethodImplOptions.InternalCall)]
       void OnRemoving(
          [In] CrystalReportsControllersLib.CrCubeDefTypeEnum CubeDefType,
          [In] int Index,
          [In, MarshalAs(UnmanagedType.IDispatch)] object ObjectToRemove, 
-         out int ErrorCode, 
-         [Out, MarshalAs(UnmanagedType.Struct)] out object ErrorInfo);
+         ref int ErrorCode, 
+         [MarshalAs(UnmanagedType.Struct)] ref object ErrorInfo);
       /// <summary>
       /// Move before-notice, with the same veto outputs as OnChanging.
       /// </summary>
@@ -86,8 +86,8 @@ namespace CrystalReportsControllersLib
          [In] int FromIndex,
          [In] int ToIndex,
          [In, MarshalAs(UnmanagedType.IDispatch)] object ObjectToMove, 
-         out int ErrorCode, 
-         [Out, MarshalAs(UnmanagedType.Struct)] out object ErrorInfo);
+         ref int ErrorCode, 
+         [MarshalAs(UnmanagedType.Struct)] ref object ErrorInfo);
    }
 
    /// <summary>
@@ -156,4 +156,28 @@ namespace CrystalReportsControllersLib
       out int ErrorCode, 
       [Out, MarshalAs(UnmanagedType.Struct)] out object ErrorInfo);
 
+   /// <summary>
+   /// The managed face of the source interface above: the runtime reads ComEventInterface and
+   /// creates the provider that connects these events to the COM object's connection point.
+   /// </summary>
+   [ComEventInterface(typeof(_ISCRCubeDefControllerEvents), typeof(_ISCRCubeDefControllerEvents_EventProvider))]
+   [ComVisible(false)]
+   public interface _ISCRCubeDefControllerEvents_Event
+   {
+      event _ISCRCubeDefControllerEvents_OnChangedEventHandler OnChanged;
+
+      event _ISCRCubeDefControllerEvents_OnAddedEventHandler OnAdded;
+
+      event _ISCRCubeDefControllerEvents_OnRemovedEventHandler OnRemoved;
+
+      event _ISCRCubeDefControllerEvents_OnMovedEventHandler OnMoved;
+
+      event _ISCRCubeDefControllerEvents_OnChangingEventHandler OnChanging;
+
+      event _ISCRCubeDefControllerEvents_OnAddingEventHandler OnAdding;
+
+      event _ISCRCubeDefControllerEvents_OnRemovingEventHandler OnRemoving;
+
+      event _ISCRCubeDefControllerEvents_OnMovingEventHandler OnMoving;
+   }
 }

@@ -29,8 +29,8 @@ namespace CrystalReportsControllersLib
          [In] int Reserved,
          [In] int Index,
          [In, MarshalAs(UnmanagedType.IDispatch)] object ObjectToChange, 
-         out int ErrorCode, 
-         [Out, MarshalAs(UnmanagedType.Struct)] out object ErrorInfo);
+         ref int ErrorCode, 
+         [MarshalAs(UnmanagedType.Struct)] ref object ErrorInfo);
    }
 
    [ComVisible(false)]
@@ -47,4 +47,16 @@ namespace CrystalReportsControllersLib
       out int ErrorCode, 
       [Out, MarshalAs(UnmanagedType.Struct)] out object ErrorInfo);
 
+   /// <summary>
+   /// The managed face of the source interface above: the runtime reads ComEventInterface and
+   /// creates the provider that connects these events to the COM object's connection point.
+   /// </summary>
+   [ComEventInterface(typeof(_ISCRCustomFunctionControllerEvents), typeof(_ISCRCustomFunctionControllerEvents_EventProvider))]
+   [ComVisible(false)]
+   public interface _ISCRCustomFunctionControllerEvents_Event
+   {
+      event _ISCRCustomFunctionControllerEvents_OnChangedEventHandler OnChanged;
+
+      event _ISCRCustomFunctionControllerEvents_OnChangingEventHandler OnChanging;
+   }
 }

@@ -47,8 +47,8 @@ namespace CrystalReportsControllersLib
          [In] int ToIndex,
          [In, MarshalAs(UnmanagedType.IDispatch)] object ObjectMoved);
       /// <summary>
-      /// Vetoable before-notice. ErrorCode and ErrorInfo must be assigned on every return, and
-      /// ErrorInfo travels as a VARIANT.
+      /// Vetoable before-notice. ErrorCode and ErrorInfo pass by reference and come back unchanged
+      /// when no handler sets them, and ErrorInfo travels as a VARIANT.
       /// </summary>
       [DispId(5)]
       [MethodImpl(MethodImplOptions.InternalCall)]
@@ -56,24 +56,24 @@ namespace CrystalReportsControllersLib
          [In] CrystalReportsControllersLib.CrDataDefTypeEnum DataDefType,
          [In] int Index,
          [In, MarshalAs(UnmanagedType.IDispatch)] object ObjectToChange, 
-         out int ErrorCode, 
-         [Out, MarshalAs(UnmanagedType.Struct)] out object ErrorInfo);
+         ref int ErrorCode, 
+         [MarshalAs(UnmanagedType.Struct)] ref object ErrorInfo);
       [DispId(6)]
       [MethodImpl(MethodImplOptions.InternalCall)]
       void OnAdding(
          [In] CrystalReportsControllersLib.CrDataDefTypeEnum DataDefType,
          [In] int Index,
          [In, MarshalAs(UnmanagedType.IDispatch)] object ObjectToAdd, 
-         out int ErrorCode, 
-         [Out, MarshalAs(UnmanagedType.Struct)] out object ErrorInfo);
+         ref int ErrorCode, 
+         [MarshalAs(UnmanagedType.Struct)] ref object ErrorInfo);
       [DispId(7)]
       [MethodImpl(MethodImplOptions.InternalCall)]
       void OnRemoving(
          [In] CrystalReportsControllersLib.CrDataDefTypeEnum DataDefType,
          [In] int Index,
          [In, MarshalAs(UnmanagedType.IDispatch)] object ObjectToRemove, 
-         out int ErrorCode, 
-         [Out, MarshalAs(UnmanagedType.Struct)] out object ErrorInfo);
+         ref int ErrorCode, 
+         [MarshalAs(UnmanagedType.Struct)] ref object ErrorInfo);
       [DispId(8)]
       [MethodImpl(MethodImplOptions.InternalCall)]
       void OnMoving(
@@ -81,8 +81,8 @@ namespace CrystalReportsControllersLib
          [In] int FromIndex,
          [In] int ToIndex,
          [In, MarshalAs(UnmanagedType.IDispatch)] object ObjectToMove, 
-         out int ErrorCode, 
-         [Out, MarshalAs(UnmanagedType.Struct)] out object ErrorInfo);
+         ref int ErrorCode, 
+         [MarshalAs(UnmanagedType.Struct)] ref object ErrorInfo);
       /// <summary>
       /// Takes no arguments. A handler that groups the notices raised up to OnEndTransaction has to
       /// keep that state itself.
@@ -173,4 +173,32 @@ namespace CrystalReportsControllersLib
    [ComVisible(false)]
    public delegate void _ISCRDataDefControllerEvents_OnEndTransactionEventHandler();
 
+   /// <summary>
+   /// The managed face of the source interface above: the runtime reads ComEventInterface and
+   /// creates the provider that connects these events to the COM object's connection point.
+   /// </summary>
+   [ComEventInterface(typeof(_ISCRDataDefControllerEvents), typeof(_ISCRDataDefControllerEvents_EventProvider))]
+   [ComVisible(false)]
+   public interface _ISCRDataDefControllerEvents_Event
+   {
+      event _ISCRDataDefControllerEvents_OnChangedEventHandler OnChanged;
+
+      event _ISCRDataDefControllerEvents_OnAddedEventHandler OnAdded;
+
+      event _ISCRDataDefControllerEvents_OnRemovedEventHandler OnRemoved;
+
+      event _ISCRDataDefControllerEvents_OnMovedEventHandler OnMoved;
+
+      event _ISCRDataDefControllerEvents_OnChangingEventHandler OnChanging;
+
+      event _ISCRDataDefControllerEvents_OnAddingEventHandler OnAdding;
+
+      event _ISCRDataDefControllerEvents_OnRemovingEventHandler OnRemoving;
+
+      event _ISCRDataDefControllerEvents_OnMovingEventHandler OnMoving;
+
+      event _ISCRDataDefControllerEvents_OnBeginTransactionEventHandler OnBeginTransaction;
+
+      event _ISCRDataDefControllerEvents_OnEndTransactionEventHandler OnEndTransaction;
+   }
 }

@@ -38,24 +38,24 @@ namespace CrystalReportsControllersLib
          [In] CrystalReportsControllersLib.CrDatabaseTypeEnum DatabaseType,
          [In] int Index,
          [In, MarshalAs(UnmanagedType.IDispatch)] object ObjectToChange, 
-         out int ErrorCode, 
-         [Out, MarshalAs(UnmanagedType.Struct)] out object ErrorInfo);
+         ref int ErrorCode, 
+         [MarshalAs(UnmanagedType.Struct)] ref object ErrorInfo);
       [DispId(6)]
       [MethodImpl(MethodImplOptions.InternalCall)]
       void OnAdding(
          [In] CrystalReportsControllersLib.CrDatabaseTypeEnum DatabaseType,
          [In] int Index,
          [In, MarshalAs(UnmanagedType.IDispatch)] object ObjectToAdd, 
-         out int ErrorCode, 
-         [Out, MarshalAs(UnmanagedType.Struct)] out object ErrorInfo);
+         ref int ErrorCode, 
+         [MarshalAs(UnmanagedType.Struct)] ref object ErrorInfo);
       [DispId(7)]
       [MethodImpl(MethodImplOptions.InternalCall)]
       void OnRemoving(
          [In] CrystalReportsControllersLib.CrDatabaseTypeEnum DatabaseType,
          [In] int Index,
          [In, MarshalAs(UnmanagedType.IDispatch)] object ObjectToRemove, 
-         out int ErrorCode, 
-         [Out, MarshalAs(UnmanagedType.Struct)] out object ErrorInfo);
+         ref int ErrorCode, 
+         [MarshalAs(UnmanagedType.Struct)] ref object ErrorInfo);
       [DispId(9)]
       [MethodImpl(MethodImplOptions.InternalCall)]
       void OnBeginTransaction();
@@ -86,8 +86,8 @@ namespace CrystalReportsControllersLib
          [In, MarshalAs(UnmanagedType.BStr)] string OldTableAlias, 
          [In, MarshalAs(UnmanagedType.BStr)] string NewTableAlias,
          [In, MarshalAs(UnmanagedType.IDispatch)] object DataSource,
-         out int ErrorCode, 
-         [Out, MarshalAs(UnmanagedType.Struct)] out object ErrorInfo);
+         ref int ErrorCode, 
+         [MarshalAs(UnmanagedType.Struct)] ref object ErrorInfo);
       /// <summary>
       /// After-notice paired with OnDataSourceChanging, carrying the same old and new table aliases
       /// and data source.
@@ -137,4 +137,80 @@ namespace CrystalReportsControllersLib
       [In, MarshalAs(UnmanagedType.IDispatch)] object ObjectChanged,
       [In, MarshalAs(UnmanagedType.BStr)] string OldAlias, 
       [In, MarshalAs(UnmanagedType.BStr)] string NewAlias);
+
+   [ComVisible(false)]
+   public delegate void _ISCRDatabaseControllerEvents_OnChangedEventHandler(
+      [In] CrystalReportsControllersLib.CrDatabaseTypeEnum DatabaseType,
+      [In] int Index,
+      [In, MarshalAs(UnmanagedType.IDispatch)] object ObjectChanged);
+
+   [ComVisible(false)]
+   public delegate void _ISCRDatabaseControllerEvents_OnRemovedEventHandler(
+      [In] CrystalReportsControllersLib.CrDatabaseTypeEnum DatabaseType,
+      [In] int Index,
+      [In, MarshalAs(UnmanagedType.IDispatch)] object ObjectRemoved);
+
+   [ComVisible(false)]
+   public delegate void _ISCRDatabaseControllerEvents_OnChangingEventHandler(
+      [In] CrystalReportsControllersLib.CrDatabaseTypeEnum DatabaseType,
+      [In] int Index,
+      [In, MarshalAs(UnmanagedType.IDispatch)] object ObjectToChange,
+      out int ErrorCode,
+      [Out, MarshalAs(UnmanagedType.Struct)] out object ErrorInfo);
+
+   [ComVisible(false)]
+   public delegate void _ISCRDatabaseControllerEvents_OnRemovingEventHandler(
+      [In] CrystalReportsControllersLib.CrDatabaseTypeEnum DatabaseType,
+      [In] int Index,
+      [In, MarshalAs(UnmanagedType.IDispatch)] object ObjectToRemove,
+      out int ErrorCode,
+      [Out, MarshalAs(UnmanagedType.Struct)] out object ErrorInfo);
+
+   [ComVisible(false)]
+   public delegate void _ISCRDatabaseControllerEvents_OnEndTransactionEventHandler();
+
+   [ComVisible(false)]
+   public delegate void _ISCRDatabaseControllerEvents_OnDataSourceChangingEventHandler(
+      [In, MarshalAs(UnmanagedType.BStr)] string OldTableAlias,
+      [In, MarshalAs(UnmanagedType.BStr)] string NewTableAlias,
+      [In, MarshalAs(UnmanagedType.IDispatch)] object DataSource,
+      out int ErrorCode,
+      [Out, MarshalAs(UnmanagedType.Struct)] out object ErrorInfo);
+
+   [ComVisible(false)]
+   public delegate void _ISCRDatabaseControllerEvents_OnDataSourceChangedEventHandler(
+      [In, MarshalAs(UnmanagedType.BStr)] string OldTableAlias,
+      [In, MarshalAs(UnmanagedType.BStr)] string NewTableAlias,
+      [In, MarshalAs(UnmanagedType.IDispatch)] object DataSource);
+
+   /// <summary>
+   /// The managed face of the source interface above: the runtime reads ComEventInterface and
+   /// creates the provider that connects these events to the COM object's connection point.
+   /// </summary>
+   [ComEventInterface(typeof(_ISCRDatabaseControllerEvents), typeof(_ISCRDatabaseControllerEvents_EventProvider))]
+   [ComVisible(false)]
+   public interface _ISCRDatabaseControllerEvents_Event
+   {
+      event _ISCRDatabaseControllerEvents_OnChangedEventHandler OnChanged;
+
+      event _ISCRDatabaseControllerEvents_OnAddedEventHandler OnAdded;
+
+      event _ISCRDatabaseControllerEvents_OnRemovedEventHandler OnRemoved;
+
+      event _ISCRDatabaseControllerEvents_OnChangingEventHandler OnChanging;
+
+      event _ISCRDatabaseControllerEvents_OnAddingEventHandler OnAdding;
+
+      event _ISCRDatabaseControllerEvents_OnRemovingEventHandler OnRemoving;
+
+      event _ISCRDatabaseControllerEvents_OnBeginTransactionEventHandler OnBeginTransaction;
+
+      event _ISCRDatabaseControllerEvents_OnEndTransactionEventHandler OnEndTransaction;
+
+      event _ISCRDatabaseControllerEvents_OnAliasChangedEventHandler OnAliasChanged;
+
+      event _ISCRDatabaseControllerEvents_OnDataSourceChangingEventHandler OnDataSourceChanging;
+
+      event _ISCRDatabaseControllerEvents_OnDataSourceChangedEventHandler OnDataSourceChanged;
+   }
 }

@@ -231,6 +231,30 @@ namespace CrystalReportsControllersLib
         [DispId(101)]
         [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void UpdateData([In()] [MarshalAs(UnmanagedType.Interface)] CrystalReportsDataDefModelLib.DataDefinition pDataDefinition, [In()] bool bClientOnly);
+
+        /// <summary>
+        /// The events of _ISCRDataDefControllerEvents, which the runtime connects through its
+        /// provider.
+        /// </summary>
+        public virtual extern event _ISCRDataDefControllerEvents_OnChangedEventHandler OnChanged;
+
+        public virtual extern event _ISCRDataDefControllerEvents_OnAddedEventHandler OnAdded;
+
+        public virtual extern event _ISCRDataDefControllerEvents_OnRemovedEventHandler OnRemoved;
+
+        public virtual extern event _ISCRDataDefControllerEvents_OnMovedEventHandler OnMoved;
+
+        public virtual extern event _ISCRDataDefControllerEvents_OnChangingEventHandler OnChanging;
+
+        public virtual extern event _ISCRDataDefControllerEvents_OnAddingEventHandler OnAdding;
+
+        public virtual extern event _ISCRDataDefControllerEvents_OnRemovingEventHandler OnRemoving;
+
+        public virtual extern event _ISCRDataDefControllerEvents_OnMovingEventHandler OnMoving;
+
+        public virtual extern event _ISCRDataDefControllerEvents_OnBeginTransactionEventHandler OnBeginTransaction;
+
+        public virtual extern event _ISCRDataDefControllerEvents_OnEndTransactionEventHandler OnEndTransaction;
     }
     
     /// <summary>
@@ -363,6 +387,26 @@ namespace CrystalReportsControllersLib
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(32)]
         public virtual extern void MakeDefaultCubeDefinition([In()] [MarshalAs(UnmanagedType.Interface)] CrystalReportsDataDefModelLib.DataDefinition DataDefinition);
+
+        /// <summary>
+        /// The events of _ISCRCubeDefControllerEvents, which the runtime connects through its
+        /// provider.
+        /// </summary>
+        public virtual extern event _ISCRCubeDefControllerEvents_OnChangedEventHandler OnChanged;
+
+        public virtual extern event _ISCRCubeDefControllerEvents_OnAddedEventHandler OnAdded;
+
+        public virtual extern event _ISCRCubeDefControllerEvents_OnRemovedEventHandler OnRemoved;
+
+        public virtual extern event _ISCRCubeDefControllerEvents_OnMovedEventHandler OnMoved;
+
+        public virtual extern event _ISCRCubeDefControllerEvents_OnChangingEventHandler OnChanging;
+
+        public virtual extern event _ISCRCubeDefControllerEvents_OnAddingEventHandler OnAdding;
+
+        public virtual extern event _ISCRCubeDefControllerEvents_OnRemovingEventHandler OnRemoving;
+
+        public virtual extern event _ISCRCubeDefControllerEvents_OnMovingEventHandler OnMoving;
     }
     
     /// <summary>
@@ -393,5 +437,13 @@ namespace CrystalReportsControllersLib
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(7)]
         public virtual extern void Modify([In()] [MarshalAs(UnmanagedType.Struct)] object OldCustomFunction, [In()] [MarshalAs(UnmanagedType.Interface)] CrystalReportsDataDefModelLib.CustomFunction NewCustomFunction);
+
+        /// <summary>
+        /// The events of _ISCRCustomFunctionControllerEvents, which the runtime connects through its
+        /// provider.
+        /// </summary>
+        public virtual extern event _ISCRCustomFunctionControllerEvents_OnChangedEventHandler OnChanged;
+
+        public virtual extern event _ISCRCustomFunctionControllerEvents_OnChangingEventHandler OnChanging;
     }
 }

@@ -133,6 +133,14 @@ namespace CrystalReportsControllersLib {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(18)]
         public virtual extern void SetPageMarginFormula([System.Runtime.InteropServices.InAttribute()] CrystalReportsReportDefModelLib.CrPageMarginConditionFormulaTypeEnum pageMarginConditionFormulaType, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] CrystalReportsReportDefModelLib.ConditionFormula newPageMarginConditionFormula);
+
+        /// <summary>
+        /// The events of _ISCRPrintOutputControllerEvents, which the runtime connects through its
+        /// provider.
+        /// </summary>
+        public virtual extern event _ISCRPrintOutputControllerEvents_OnChangedEventHandler OnChanged;
+
+        public virtual extern event _ISCRPrintOutputControllerEvents_OnChangingEventHandler OnChanging;
     }
     
     /// <summary>
@@ -282,6 +290,26 @@ namespace CrystalReportsControllersLib {
         [System.Runtime.InteropServices.DispIdAttribute(8)]
         [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
         public virtual extern void EndTransaction();
+
+        /// <summary>
+        /// The events of _ISCRReportDefController2Events, which the runtime connects through its
+        /// provider.
+        /// </summary>
+        public virtual extern event _ISCRReportDefController2Events_OnChangedEventHandler OnChanged;
+
+        public virtual extern event _ISCRReportDefController2Events_OnAddedEventHandler OnAdded;
+
+        public virtual extern event _ISCRReportDefController2Events_OnRemovedEventHandler OnRemoved;
+
+        public virtual extern event _ISCRReportDefController2Events_OnChangingEventHandler OnChanging;
+
+        public virtual extern event _ISCRReportDefController2Events_OnAddingEventHandler OnAdding;
+
+        public virtual extern event _ISCRReportDefController2Events_OnRemovingEventHandler OnRemoving;
+
+        public virtual extern event _ISCRReportDefController2Events_OnBeginTransactionEventHandler OnBeginTransaction;
+
+        public virtual extern event _ISCRReportDefController2Events_OnEndTransactionEventHandler OnEndTransaction;
     }
     
     /// <summary>
@@ -325,6 +353,18 @@ namespace CrystalReportsControllersLib {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(19)]
         public virtual extern void ApplyReportStyle([System.Runtime.InteropServices.InAttribute()] CrystalReportsReportDefModelLib.CrReportStyleEnum ReportStyle);
+
+        /// <summary>
+        /// The events of _ISCRReportDefControllerEvents, which the runtime connects through its
+        /// provider.
+        /// </summary>
+        public virtual extern event _ISCRReportDefControllerEvents_OnChangedEventHandler OnChanged;
+
+        public virtual extern event _ISCRReportDefControllerEvents_OnAddedEventHandler OnAdded;
+
+        public virtual extern event _ISCRReportDefControllerEvents_OnRemovedEventHandler OnRemoved;
+
+        public virtual extern event _ISCRReportDefControllerEvents_OnObjectBoundChangedEventHandler OnObjectBoundChanged;
     }
     
     /// <summary>
@@ -368,6 +408,18 @@ namespace CrystalReportsControllersLib {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(19)]
         public virtual extern void ApplyReportStyle([System.Runtime.InteropServices.InAttribute()] CrystalReportsReportDefModelLib.CrReportStyleEnum ReportStyle);
+
+        /// <summary>
+        /// The events of _ISCRReportDefControllerEvents, which the runtime connects through its
+        /// provider.
+        /// </summary>
+        public virtual extern event _ISCRReportDefControllerEvents_OnChangedEventHandler OnChanged;
+
+        public virtual extern event _ISCRReportDefControllerEvents_OnAddedEventHandler OnAdded;
+
+        public virtual extern event _ISCRReportDefControllerEvents_OnRemovedEventHandler OnRemoved;
+
+        public virtual extern event _ISCRReportDefControllerEvents_OnObjectBoundChangedEventHandler OnObjectBoundChanged;
     }
     
     /// <summary>

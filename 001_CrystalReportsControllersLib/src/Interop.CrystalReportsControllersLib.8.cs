@@ -101,6 +101,24 @@ namespace CrystalReportsControllersLib
         public virtual extern object GetSpecialFieldValue([In] CrystalReportsDataDefModelLib.CrSpecialFieldTypeEnum atype);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(46)]
         public virtual extern int GetFirstRecordKey([In, MarshalAs(UnmanagedType.Interface)] CrystalReportsDataDefModelLib.ISCRGroupPath GroupPath);
+
+        /// <summary>
+        /// The events of _ISCRRowsetControllerEvents, which the runtime connects through its
+        /// provider.
+        /// </summary>
+        public virtual extern event _ISCRRowsetControllerEvents_OnRowsetChangedEventHandler OnRowsetChanged;
+
+        public virtual extern event _ISCRRowsetControllerEvents_OnRowsetBatchChangedEventHandler OnRowsetBatchChanged;
+
+        public virtual extern event _ISCRRowsetControllerEvents_OnTotallerChangedEventHandler OnTotallerChanged;
+
+        public virtual extern event _ISCRRowsetControllerEvents_OnCacheStatusChangedEventHandler OnCacheStatusChanged;
+
+        public virtual extern event _ISCRRowsetControllerEvents_OnBrowseValuesChangedEventHandler OnBrowseValuesChanged;
+
+        public virtual extern event _ISCRRowsetControllerEvents_OnSearchResultChangedEventHandler OnSearchResultChanged;
+
+        public virtual extern event _ISCRRowsetControllerEvents_OnCacheStatusChangingEventHandler OnCacheStatusChanging;
     }
 
     /// <summary>

@@ -66,9 +66,9 @@ namespace CrystalReportsControllersLib
                         {
                             _ISCRReportDefController2Events_SinkHelper helper = (_ISCRReportDefController2Events_SinkHelper)m_aEventSinkHelpers[index];
                             // Delegates compare by target and method, so a separately created but
-                            // equal delegate matches. Equals is called on the handler, so it must
-                            // be non-null once a sink with this delegate set is reached.
-                            if (helper.m_OnChangedDelegate != null && handler.Equals((object)helper.m_OnChangedDelegate))
+                            // equal delegate matches. Equals is called on the sink's delegate, so a
+                            // null handler matches nothing.
+                            if (helper.m_OnChangedDelegate != null && helper.m_OnChangedDelegate.Equals(handler))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -142,7 +142,7 @@ namespace CrystalReportsControllersLib
                         do
                         {
                             _ISCRReportDefController2Events_SinkHelper helper = (_ISCRReportDefController2Events_SinkHelper)m_aEventSinkHelpers[index];
-                            if (helper.m_OnAddedDelegate != null && handler.Equals((object)helper.m_OnAddedDelegate))
+                            if (helper.m_OnAddedDelegate != null && helper.m_OnAddedDelegate.Equals(handler))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -212,7 +212,7 @@ namespace CrystalReportsControllersLib
                         do
                         {
                             _ISCRReportDefController2Events_SinkHelper helper = (_ISCRReportDefController2Events_SinkHelper)m_aEventSinkHelpers[index];
-                            if (helper.m_OnRemovedDelegate != null && handler.Equals((object)helper.m_OnRemovedDelegate))
+                            if (helper.m_OnRemovedDelegate != null && helper.m_OnRemovedDelegate.Equals(handler))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -284,7 +284,7 @@ namespace CrystalReportsControllersLib
                         do
                         {
                             _ISCRReportDefController2Events_SinkHelper helper = (_ISCRReportDefController2Events_SinkHelper)m_aEventSinkHelpers[index];
-                            if (helper.m_OnChangingDelegate != null && handler.Equals((object)helper.m_OnChangingDelegate))
+                            if (helper.m_OnChangingDelegate != null && helper.m_OnChangingDelegate.Equals(handler))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -355,7 +355,7 @@ namespace CrystalReportsControllersLib
                         do
                         {
                             _ISCRReportDefController2Events_SinkHelper helper = (_ISCRReportDefController2Events_SinkHelper)m_aEventSinkHelpers[index];
-                            if (helper.m_OnAddingDelegate != null && handler.Equals((object)helper.m_OnAddingDelegate))
+                            if (helper.m_OnAddingDelegate != null && helper.m_OnAddingDelegate.Equals(handler))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -426,7 +426,7 @@ namespace CrystalReportsControllersLib
                         do
                         {
                             _ISCRReportDefController2Events_SinkHelper helper = (_ISCRReportDefController2Events_SinkHelper)m_aEventSinkHelpers[index];
-                            if (helper.m_OnRemovingDelegate != null && handler.Equals((object)helper.m_OnRemovingDelegate))
+                            if (helper.m_OnRemovingDelegate != null && helper.m_OnRemovingDelegate.Equals(handler))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -496,7 +496,7 @@ namespace CrystalReportsControllersLib
                         do
                         {
                             _ISCRReportDefController2Events_SinkHelper helper = (_ISCRReportDefController2Events_SinkHelper)m_aEventSinkHelpers[index];
-                            if (helper.m_OnBeginTransactionDelegate != null && handler.Equals((object)helper.m_OnBeginTransactionDelegate))
+                            if (helper.m_OnBeginTransactionDelegate != null && helper.m_OnBeginTransactionDelegate.Equals(handler))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -566,7 +566,7 @@ namespace CrystalReportsControllersLib
                         do
                         {
                             _ISCRReportDefController2Events_SinkHelper helper = (_ISCRReportDefController2Events_SinkHelper)m_aEventSinkHelpers[index];
-                            if (helper.m_OnEndTransactionDelegate != null && handler.Equals((object)helper.m_OnEndTransactionDelegate))
+                            if (helper.m_OnEndTransactionDelegate != null && helper.m_OnEndTransactionDelegate.Equals(handler))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(helper.m_dwCookie);

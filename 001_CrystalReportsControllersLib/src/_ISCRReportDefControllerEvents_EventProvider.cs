@@ -70,10 +70,9 @@ namespace CrystalReportsControllersLib
                         {
                             _ISCRReportDefControllerEvents_SinkHelper helper = (_ISCRReportDefControllerEvents_SinkHelper)m_aEventSinkHelpers[index];
                             // Delegate equality compares target and method, so an equal delegate
-                            // created separately still matches. The handler must not be null once
-                            // a sink with this delegate set is reached, because Equals is called
-                            // on it.
-                            if (helper.m_OnChangedDelegate != null && handler.Equals((object)helper.m_OnChangedDelegate))
+                            // created separately still matches. Equals is called on the sink's
+                            // delegate, so a null handler matches nothing.
+                            if (helper.m_OnChangedDelegate != null && helper.m_OnChangedDelegate.Equals(handler))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -148,7 +147,7 @@ namespace CrystalReportsControllersLib
                         do
                         {
                             _ISCRReportDefControllerEvents_SinkHelper helper = (_ISCRReportDefControllerEvents_SinkHelper)m_aEventSinkHelpers[index];
-                            if (helper.m_OnAddedDelegate != null && handler.Equals((object)helper.m_OnAddedDelegate))
+                            if (helper.m_OnAddedDelegate != null && helper.m_OnAddedDelegate.Equals(handler))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -218,7 +217,7 @@ namespace CrystalReportsControllersLib
                         do
                         {
                             _ISCRReportDefControllerEvents_SinkHelper helper = (_ISCRReportDefControllerEvents_SinkHelper)m_aEventSinkHelpers[index];
-                            if (helper.m_OnRemovedDelegate != null && handler.Equals((object)helper.m_OnRemovedDelegate))
+                            if (helper.m_OnRemovedDelegate != null && helper.m_OnRemovedDelegate.Equals(handler))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -288,7 +287,7 @@ namespace CrystalReportsControllersLib
                         do
                         {
                             _ISCRReportDefControllerEvents_SinkHelper helper = (_ISCRReportDefControllerEvents_SinkHelper)m_aEventSinkHelpers[index];
-                            if (helper.m_OnObjectBoundChangedDelegate != null && handler.Equals((object)helper.m_OnObjectBoundChangedDelegate))
+                            if (helper.m_OnObjectBoundChangedDelegate != null && helper.m_OnObjectBoundChangedDelegate.Equals(handler))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(helper.m_dwCookie);
