@@ -62,6 +62,9 @@ namespace Stubs
                 Marshal.WriteIntPtr(m_vtable, i * IntPtr.Size, Marshal.GetFunctionPointerForDelegate(slots[i]));
             m_connectionPoint = Marshal.AllocHGlobal(IntPtr.Size);
             Marshal.WriteIntPtr(m_connectionPoint, m_vtable);
+            // A wrapper that no provider released calls Release from its finalizer, maybe after this
+            // source is out of reach: the source and its slots stay alive, as the native memory does.
+            GCHandle.Alloc(this);
         }
 
         /// <summary>The sinks advised now, in the order they were advised.</summary>
