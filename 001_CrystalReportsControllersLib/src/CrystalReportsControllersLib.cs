@@ -226,8 +226,8 @@ namespace CrystalReportsControllersLib {
 
         public void Dispose() {
             this.Finalize();
-            // Finalize has already run at this point, so suppressing it keeps the finalizer thread
-            // from running it a second time.
+            // Finalize is an ordinary method, not a finalizer, so the finalizer thread never runs it
+            // and suppressing finalization changes nothing.
             global::System.GC.SuppressFinalize(this);
         }
     }
@@ -936,7 +936,7 @@ namespace CrystalReportsControllersLib {
         }
 
         /// <summary>
-        /// Dispose runs Finalize directly and then keeps the finalizer thread from repeating it.
+        /// Dispose runs Finalize, an ordinary method that the finalizer thread never runs.
         /// </summary>
         public void Dispose() {
             this.Finalize();

@@ -636,8 +636,8 @@ namespace CrystalReportsControllersLib
         }
 
         /// <summary>
-        /// Runs Finalize immediately, then SuppressFinalize stops the garbage collector from
-        /// running it again.
+        /// Runs Finalize, the cleanup declared in this class's other part. It is an ordinary method,
+        /// not a finalizer, so the garbage collector never runs it and SuppressFinalize changes nothing.
         /// </summary>
         public void Dispose()
         {

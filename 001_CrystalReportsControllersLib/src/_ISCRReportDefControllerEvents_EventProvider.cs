@@ -338,8 +338,8 @@ namespace CrystalReportsControllersLib
         }
 
         /// <summary>
-        /// Runs Finalize now; SuppressFinalize then keeps the garbage collector from running it a
-        /// second time.
+        /// Runs Finalize now, the cleanup declared in the other part. It is not a finalizer, so the
+        /// garbage collector never runs it and SuppressFinalize changes nothing.
         /// </summary>
         public void Dispose()
         {

@@ -364,7 +364,7 @@ namespace CrystalAnalysisCommLayerLib
 			m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) objCP;
 		}
 		/// <summary>
-		/// Finalization is suppressed after cleanup has run, so the finalizer does not repeat it.
+		/// Finalize is an ordinary method, not a finalizer, so suppressing finalization changes nothing.
 		/// </summary>
 		public void Dispose()
 		{
