@@ -32,45 +32,4 @@ namespace CrystalAnalysisCommLayerLib
         [MethodImpl(MethodImplOptions.InternalCall), DispId(14)]
         void PlayBackRequests([In, MarshalAs(UnmanagedType.BStr)] string bsFilePath, [In, MarshalAs(UnmanagedType.BStr)] string bsLogPath, [In, MarshalAs(UnmanagedType.Interface)] CrystalReportsCommonObjectModelLib.SecurityContext pSecurityContext = null);
     }
-
-    /// <summary>
-    /// Interface of the result sink that a caller blocks on, rebuilt from SyncResultSinkClass.
-    /// </summary>
-    // The type library's IID of this interface is not known here: a fresh GUID.
-    [ComImport, Guid("648982E4-03FE-4FE2-91BF-E044CE211E12"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
-    public interface ISASyncResultSink
-    {
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        void Wait();
-    }
-
-    /// <summary>
-    /// OLE's ISupportErrorInfo, which the coclasses implement so that COM can tell whether an
-    /// interface supplies rich error information.
-    /// </summary>
-    [ComImport, Guid("DF0B3D60-548F-101B-8E65-08002B2BD119"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
-    public interface ISupportErrorInfo
-    {
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        void InterfaceSupportsErrorInfo([In] ref Guid riid);
-    }
-
-    /// <summary>
-    /// The sink that receives the answer of an asynchronous Send; named only as a parameter type.
-    /// </summary>
-    // The type library's IID of this interface is not known here: a fresh GUID.
-    [ComImport, Guid("F94266E0-CFCF-48D8-8669-13BC1E91EFB3"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
-    public interface ISARequestResultSink
-    {
-    }
-
-    /// <summary>
-    /// The optional sink through which an agent reports the status of a Send; named only as a
-    /// parameter type.
-    /// </summary>
-    // The type library's IID of this interface is not known here: a fresh GUID.
-    [ComImport, Guid("7E9995D8-3607-4162-9D68-4336C7ACF8E6"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
-    public interface ReqStatusSinkMarshaller
-    {
-    }
 }

@@ -1,0 +1,22 @@
+namespace CrystalReportsControllersLib
+{
+    using CrystalReportsCommonObjectModelLib;
+    using CrystalReportsDataDefModelLib;
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+    using System.Security;
+
+    /// <summary>
+    /// Callback the client implements for directory fetches; each fetch should end in exactly one
+    /// of the two methods.
+    /// </summary>
+    [ComImport, InterfaceType((short) 1), Guid("1ABC9794-5FFA-11D3-9D9D-00902741EE80"), TypeLibType((short) 0x10)]
+    public interface ISCRFetchingDirectoryItemSink
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void OnDirectoryItemsFetched([In, MarshalAs(UnmanagedType.Interface)] DirectoryItems pItems);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void OnDirectoryItemsFetchingFailed([In, MarshalAs(UnmanagedType.Interface)] ISAResultInfo pResultInfo);
+    }
+}

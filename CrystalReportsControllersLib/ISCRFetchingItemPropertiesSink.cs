@@ -1,0 +1,22 @@
+namespace CrystalReportsControllersLib
+{
+    using CrystalReportsCommonObjectModelLib;
+    using CrystalReportsDataDefModelLib;
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+    using System.Security;
+
+    /// <summary>
+    /// asPropertyValues arrives as a SAFEARRAY marshalled to System.Array; its element type is set
+    /// by the engine.
+    /// </summary>
+    [ComImport, InterfaceType((short) 1), Guid("1ABC9795-5FFA-11D3-9D9D-00902741EE80"), TypeLibType((short) 0x10)]
+    public interface ISCRFetchingItemPropertiesSink
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void OnItemPropertiesFetched([In] Array asPropertyValues);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void OnItemPropertiesFetchingFailed([In, MarshalAs(UnmanagedType.Interface)] ISAResultInfo pResultInfo);
+    }
+}

@@ -1,0 +1,22 @@
+namespace CrystalReportsControllersLib
+{
+    using CrystalReportsCommonObjectModelLib;
+    using CrystalReportsDataDefModelLib;
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+    using System.Security;
+
+    /// <summary>
+    /// Progress callback; Progress is expected to lie between zero and ProgressMax, and callers
+    /// should guard against ProgressMax being zero when computing a ratio, e.g. 25 of 100 is 25%.
+    /// </summary>
+    [ComImport, InterfaceType((short) 1), Guid("A18C44C3-6329-11D4-9E18-00902741EE80"), TypeLibType((short) 0x10)]
+    public interface ISCRFetchingStatusSink
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void OnStatusChanged([In] CrFetchingStatusEnum FetchingStatus, [In] int Progress, [In] int ProgressMax, [MarshalAs(UnmanagedType.BStr), In] string StatusText);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void OnStatusFailed();
+    }
+}

@@ -1,0 +1,20 @@
+namespace CrystalReportsControllersLib
+{
+    using CrystalReportsCommonObjectModelLib;
+    using CrystalReportsDataDefModelLib;
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+    using System.Security;
+
+    /// <summary>
+    /// Dual, hidden interface; GetCatalog returns the function catalog for one formula syntax.
+    /// </summary>
+    [Guid("1FCE07FE-4A7B-404C-8436-72A3B981BAC1"), ComImport, TypeLibType((short) 0x1050)]
+    public interface ISCRFormulaFunctionsManager
+    {
+        [return: MarshalAs(UnmanagedType.Interface)]
+        [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
+        FormulaFunctionCatalog GetCatalog([In] CrFormulaSyntaxEnum FormulaSyntax);
+    }
+}

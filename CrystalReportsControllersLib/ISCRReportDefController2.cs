@@ -1,0 +1,72 @@
+#pragma warning disable 1591
+
+namespace CrystalReportsControllersLib {
+    /// <summary>
+    /// ISCRReportDefController2
+    /// </summary>
+    [global::System.Runtime.InteropServices.GuidAttribute("8B654221-CF28-4A26-9902-2226D56C8D60")]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(0x1040)]
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
+    public interface ISCRReportDefController2 : ISCRReportDefController {
+
+        /// <summary>
+        /// Advise([In][MarshalAs(UnmanagedType.IUnknown)] IUnknown* pVal)
+        /// </summary>
+        [global::System.Runtime.InteropServices.DispIdAttribute(2)]
+        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
+        new void Advise([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.IUnknown)] object pVal);
+
+        /// <summary>
+        /// Unadvise([In][MarshalAs(UnmanagedType.IUnknown)] IUnknown* pVal)
+        /// </summary>
+        [global::System.Runtime.InteropServices.DispIdAttribute(3)]
+        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
+        new void Unadvise([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.IUnknown)] object pVal);
+        
+        /// <summary>
+        /// AddChartObject([in] ChartObject* ChartObject)
+        /// </summary>
+        [global::System.Runtime.InteropServices.DispIdAttribute(15)]
+        new void AddChartObject([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] global::CrystalReportsReportDefModelLib.ChartObject ChartObject);
+        
+        /// <summary>
+        /// RemoveChartObject([In] ChartObject* ChartObject);
+        /// </summary>
+        [global::System.Runtime.InteropServices.DispIdAttribute(16)]
+        new void RemoveChartObject([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] global::CrystalReportsReportDefModelLib.ChartObject ChartObject);
+        
+        /// <summary>
+        /// ModifyChartObject([In] ChartObject* OldChartObject, [In] ChartObject* NewChartObject)
+        /// </summary>
+        [global::System.Runtime.InteropServices.DispIdAttribute(17)]
+        new void ModifyChartObject([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] global::CrystalReportsReportDefModelLib.ChartObject OldChartObject, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] global::CrystalReportsReportDefModelLib.ChartObject NewChartObject);
+        
+        /// <summary>
+        /// QueryChartObjects()
+        /// </summary>
+        [global::System.Runtime.InteropServices.DispIdAttribute(18)]
+        [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
+        new global::CrystalReportsReportDefModelLib.ReportObjects QueryChartObjects();
+        
+        /// <summary>
+        /// ApplyReportStyle([in] CrReportStyleEnum ReportStyle)
+        /// </summary>
+        [global::System.Runtime.InteropServices.DispIdAttribute(19)]
+        new void ApplyReportStyle([global::System.Runtime.InteropServices.InAttribute()] global::CrystalReportsReportDefModelLib.CrReportStyleEnum ReportStyle);
+        
+        /// <summary>
+        /// BeginTransaction()
+        /// </summary>
+        [global::System.Runtime.InteropServices.DispIdAttribute(7)]
+        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
+        void BeginTransaction();
+        
+        /// <summary>
+        /// EndTransaction()
+        /// </summary>
+        [global::System.Runtime.InteropServices.DispIdAttribute(8)]
+        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
+        void EndTransaction();
+    }
+}
+#pragma warning restore 1591

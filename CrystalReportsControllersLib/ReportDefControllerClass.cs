@@ -1,0 +1,60 @@
+namespace CrystalReportsControllersLib {
+    using System;
+    using System.Runtime.InteropServices;
+    using System.Runtime.InteropServices.ComTypes;
+
+    /// <summary>
+    /// Creatable wrapper for the report-definition controller. It exposes the same chart and style
+    /// members as ReportDefController2Class, without the transaction pair.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.GuidAttribute("3233945C-BC15-436B-8C59-A12049153EA3")]
+    [System.Runtime.InteropServices.ComSourceInterfacesAttribute("CrystalReportsControllersLib._ISCRReportDefControllerEvents\0\0")]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    public class ReportDefControllerClass : ISCRReportDefController, ReportDefController, _ISCRReportDefControllerEvents_Event {
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(2)]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        public virtual extern void Advise([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IUnknown)] object pVal);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(3)]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        public virtual extern void Unadvise([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IUnknown)] object pVal);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(15)]
+        public virtual extern void AddChartObject([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] CrystalReportsReportDefModelLib.ChartObject ChartObject);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(16)]
+        public virtual extern void RemoveChartObject([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] CrystalReportsReportDefModelLib.ChartObject ChartObject);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(17)]
+        public virtual extern void ModifyChartObject([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] CrystalReportsReportDefModelLib.ChartObject OldChartObject, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] CrystalReportsReportDefModelLib.ChartObject NewChartObject);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(18)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        public virtual extern CrystalReportsReportDefModelLib.ReportObjects QueryChartObjects();
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(19)]
+        public virtual extern void ApplyReportStyle([System.Runtime.InteropServices.InAttribute()] CrystalReportsReportDefModelLib.CrReportStyleEnum ReportStyle);
+
+        /// <summary>
+        /// The events of _ISCRReportDefControllerEvents, which the runtime connects through its
+        /// provider.
+        /// </summary>
+        public virtual extern event _ISCRReportDefControllerEvents_OnChangedEventHandler OnChanged;
+
+        public virtual extern event _ISCRReportDefControllerEvents_OnAddedEventHandler OnAdded;
+
+        public virtual extern event _ISCRReportDefControllerEvents_OnRemovedEventHandler OnRemoved;
+
+        public virtual extern event _ISCRReportDefControllerEvents_OnObjectBoundChangedEventHandler OnObjectBoundChanged;
+    }
+}

@@ -1,0 +1,91 @@
+using System.Runtime;
+
+namespace CrystalReportsControllersLib {
+    /// <summary>
+    /// Same role as the print-output sink. Each instance forwards only the one rowset event whose
+    /// field is set.
+    /// </summary>
+    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+    public sealed class _ISCRRowsetControllerEvents_SinkHelper : CrystalReportsControllersLib._ISCRRowsetControllerEvents
+    {
+        /// <summary>
+        /// At most one of these seven fields is set on any helper, because each add fills exactly
+        /// one of them.
+        /// </summary>
+        public _ISCRRowsetControllerEvents_OnRowsetChangedEventHandler m_OnRowsetChangedDelegate;
+        public _ISCRRowsetControllerEvents_OnRowsetBatchChangedEventHandler m_OnRowsetBatchChangedDelegate;
+        public _ISCRRowsetControllerEvents_OnTotallerChangedEventHandler m_OnTotallerChangedDelegate;
+        public _ISCRRowsetControllerEvents_OnCacheStatusChangedEventHandler m_OnCacheStatusChangedDelegate;
+        public _ISCRRowsetControllerEvents_OnBrowseValuesChangedEventHandler m_OnBrowseValuesChangedDelegate;
+        public _ISCRRowsetControllerEvents_OnSearchResultChangedEventHandler m_OnSearchResultChangedDelegate;
+        public _ISCRRowsetControllerEvents_OnCacheStatusChangingEventHandler m_OnCacheStatusChangingDelegate;
+        /// <summary>
+        /// The cookie from this helper's own Advise, which Unadvise must be given to disconnect it.
+        /// </summary>
+        public int m_dwCookie;
+
+        public void OnRowsetChanged(CrystalReportsControllersLib.CrRowsetChangedEnum a, CrystalReportsDataDefModelLib.ISCRGroupPath b, CrystalReportsDataDefModelLib.Rowset c) {
+            // Every advised helper receives every rowset event, so a null field means this helper
+            // belongs to another event and ignores the call.
+            if ((m_OnRowsetChangedDelegate != null)) {
+                m_OnRowsetChangedDelegate(a, b, c);
+                return;
+            }
+        }
+
+        public void OnRowsetBatchChanged(CrystalReportsControllersLib.CrRowsetBatchChangedEnum a, CrystalReportsDataDefModelLib.Rowset b, int c) {
+            if ((m_OnRowsetBatchChangedDelegate != null)) {
+                m_OnRowsetBatchChangedDelegate(a, b, c);
+                return;
+            }
+        }
+
+        public void OnTotallerChanged(CrystalReportsControllersLib.CrTotallerChangedEnum a, CrystalReportsDataDefModelLib.TotallerNode b) {
+            if ((m_OnTotallerChangedDelegate != null)) {
+                m_OnTotallerChangedDelegate(a, b);
+                return;
+            }
+        }
+
+        public void OnCacheStatusChanged(CrystalReportsControllersLib.CrCacheStatusChangedEnum a, CrystalReportsDataDefModelLib.ISCRGroupPath b) {
+            if ((m_OnCacheStatusChangedDelegate != null)) {
+                m_OnCacheStatusChangedDelegate(a, b);
+                return;
+            }
+        }
+
+        public void OnBrowseValuesChanged(CrystalReportsControllersLib.CrBrowseValuesChangedEnum a, CrystalReportsDataDefModelLib.ISCRTable b, CrystalReportsDataDefModelLib.Fields c) {
+            if ((m_OnBrowseValuesChangedDelegate != null)) {
+                m_OnBrowseValuesChangedDelegate(a, b, c);
+                return;
+            }
+        }
+
+        public void OnSearchResultChanged(CrystalReportsControllersLib.CrSearchResultChangedEnum a, CrystalReportsControllersLib.RowsetSearchResult b, bool c) {
+            if ((m_OnSearchResultChangedDelegate != null)) {
+                m_OnSearchResultChangedDelegate(a, b, c);
+                return;
+            }
+        }
+
+        public void OnCacheStatusChanging(CrystalReportsControllersLib.CrCacheStatusChangedEnum a, CrystalReportsDataDefModelLib.ISCRGroupPath b) {
+            if ((m_OnCacheStatusChangingDelegate != null)) {
+                m_OnCacheStatusChangingDelegate(a, b);
+                return;
+            }
+        }
+
+        internal _ISCRRowsetControllerEvents_SinkHelper() : 
+                base() {
+            this.m_dwCookie = 0;
+            this.m_OnRowsetChangedDelegate = null;
+            this.m_OnRowsetBatchChangedDelegate = null;
+            this.m_OnTotallerChangedDelegate = null;
+            this.m_OnCacheStatusChangedDelegate = null;
+            this.m_OnBrowseValuesChangedDelegate = null;
+            this.m_OnSearchResultChangedDelegate = null;
+            this.m_OnCacheStatusChangingDelegate = null;
+        }
+    }
+}
