@@ -22,11 +22,11 @@ namespace CrystalReportsControllersLib
         /// </summary>
         public int m_dwCookie;
 
-        public void OnChanged(int a, int b, object c)
+        public void OnChanged(int Reserved, int Index, object ObjectChanged)
         {
             if (m_OnChangedDelegate != null)
             {
-                m_OnChangedDelegate(a, b, c);
+                m_OnChangedDelegate(Reserved, Index, ObjectChanged);
                 return ;
             }
             else
@@ -36,14 +36,14 @@ namespace CrystalReportsControllersLib
         }
 
         /// <summary>
-        /// The ref arguments reach the handler as out parameters, so it must assign d and e. With
-        /// no handler, both return unchanged.
+        /// The ref arguments reach the handler as out parameters, so it must assign ErrorCode and
+        /// ErrorInfo. With no handler, both return unchanged.
         /// </summary>
-        public void OnChanging(int a, int b, object c, ref int d, ref object e)
+        public void OnChanging(int Reserved, int Index, object ObjectToChange, ref int ErrorCode, ref object ErrorInfo)
         {
             if (m_OnChangingDelegate != null)
             {
-                m_OnChangingDelegate(a, b, c, out d, out e);
+                m_OnChangingDelegate(Reserved, Index, ObjectToChange, out ErrorCode, out ErrorInfo);
                 return ;
             }
             else

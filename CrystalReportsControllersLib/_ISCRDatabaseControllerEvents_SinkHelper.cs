@@ -57,11 +57,11 @@ namespace CrystalReportsControllersLib
         /// Returns quietly when no OnChanged handler is set, which is the normal case for a sink
         /// made for another event.
         /// </summary>
-        public void OnChanged(CrDatabaseTypeEnum a, int b, object c)
+        public void OnChanged(CrDatabaseTypeEnum DatabaseType, int Index, object ObjectChanged)
         {
             if (m_OnChangedDelegate != null)
             {
-                m_OnChangedDelegate((CrystalReportsControllersLib.CrDatabaseTypeEnum)a, b, c);
+                m_OnChangedDelegate((CrystalReportsControllersLib.CrDatabaseTypeEnum)DatabaseType, Index, ObjectChanged);
                 return ;
             }
             else
@@ -70,11 +70,11 @@ namespace CrystalReportsControllersLib
             }
         }
 
-        public void OnAdded(CrDatabaseTypeEnum a, int b, object c)
+        public void OnAdded(CrDatabaseTypeEnum DatabaseType, int Index, object ObjectAdded)
         {
             if (m_OnAddedDelegate != null)
             {
-                m_OnAddedDelegate((CrystalReportsControllersLib.CrDatabaseTypeEnum)a, b, c);
+                m_OnAddedDelegate((CrystalReportsControllersLib.CrDatabaseTypeEnum)DatabaseType, Index, ObjectAdded);
                 return ;
             }
             else
@@ -83,11 +83,11 @@ namespace CrystalReportsControllersLib
             }
         }
 
-        public void OnRemoved(CrDatabaseTypeEnum a, int b, object c)
+        public void OnRemoved(CrDatabaseTypeEnum DatabaseType, int Index, object ObjectRemoved)
         {
             if (m_OnRemovedDelegate != null)
             {
-                m_OnRemovedDelegate((CrystalReportsControllersLib.CrDatabaseTypeEnum)a, b, c);
+                m_OnRemovedDelegate((CrystalReportsControllersLib.CrDatabaseTypeEnum)DatabaseType, Index, ObjectRemoved);
                 return ;
             }
             else
@@ -98,14 +98,14 @@ namespace CrystalReportsControllersLib
 
         /// <summary>
         /// The component's ref arguments reach the handler as out parameters. A C# handler must
-        /// therefore assign d and e before returning, and it cannot read the values that came in.
-        /// With no handler set, d and e go back to the component unchanged.
+        /// therefore assign ErrorCode and ErrorInfo before returning, and it cannot read the values
+        /// that came in. With no handler set, both go back to the component unchanged.
         /// </summary>
-        public void OnChanging(CrDatabaseTypeEnum a, int b, object c, ref int d, ref object e)
+        public void OnChanging(CrDatabaseTypeEnum DatabaseType, int Index, object ObjectToChange, ref int ErrorCode, ref object ErrorInfo)
         {
             if (m_OnChangingDelegate != null)
             {
-                m_OnChangingDelegate((CrystalReportsControllersLib.CrDatabaseTypeEnum)a, b, c, out d, out e);
+                m_OnChangingDelegate((CrystalReportsControllersLib.CrDatabaseTypeEnum)DatabaseType, Index, ObjectToChange, out ErrorCode, out ErrorInfo);
                 return ;
             }
             else
@@ -114,11 +114,11 @@ namespace CrystalReportsControllersLib
             }
         }
 
-        public void OnAdding(CrDatabaseTypeEnum a, int b, object c, ref int d, ref object e)
+        public void OnAdding(CrDatabaseTypeEnum DatabaseType, int Index, object ObjectToAdd, ref int ErrorCode, ref object ErrorInfo)
         {
             if (m_OnAddingDelegate != null)
             {
-                m_OnAddingDelegate((CrystalReportsControllersLib.CrDatabaseTypeEnum)a, b, c, out d, out e);
+                m_OnAddingDelegate((CrystalReportsControllersLib.CrDatabaseTypeEnum)DatabaseType, Index, ObjectToAdd, out ErrorCode, out ErrorInfo);
                 return ;
             }
             else
@@ -127,11 +127,11 @@ namespace CrystalReportsControllersLib
             }
         }
 
-        public void OnRemoving(CrDatabaseTypeEnum a, int b, object c, ref int d, ref object e)
+        public void OnRemoving(CrDatabaseTypeEnum DatabaseType, int Index, object ObjectToRemove, ref int ErrorCode, ref object ErrorInfo)
         {
             if (m_OnRemovingDelegate != null)
             {
-                m_OnRemovingDelegate((CrystalReportsControllersLib.CrDatabaseTypeEnum)a, b, c, out d, out e);
+                m_OnRemovingDelegate((CrystalReportsControllersLib.CrDatabaseTypeEnum)DatabaseType, Index, ObjectToRemove, out ErrorCode, out ErrorInfo);
                 return ;
             }
             else
@@ -166,11 +166,11 @@ namespace CrystalReportsControllersLib
             }
         }
 
-        public void OnAliasChanged(CrDatabaseTypeEnum a, int b, object c, string d, string e)
+        public void OnAliasChanged(CrDatabaseTypeEnum DatabaseType, int Index, object ObjectChanged, string OldAlias, string NewAlias)
         {
             if (m_OnAliasChangedDelegate != null)
             {
-                m_OnAliasChangedDelegate((CrystalReportsControllersLib.CrDatabaseTypeEnum)a, b, c, d, e);
+                m_OnAliasChangedDelegate((CrystalReportsControllersLib.CrDatabaseTypeEnum)DatabaseType, Index, ObjectChanged, OldAlias, NewAlias);
                 return ;
             }
             else
@@ -180,14 +180,15 @@ namespace CrystalReportsControllersLib
         }
 
         /// <summary>
-        /// This follows the same ref-to-out rule as OnChanging: the handler must assign d and e.
+        /// This follows the same ref-to-out rule as OnChanging: the handler must assign ErrorCode
+        /// and ErrorInfo.
         /// With no handler, both return to the component unchanged.
         /// </summary>
-        public void OnDataSourceChanging(string a, string b, object c, ref int d, ref object e)
+        public void OnDataSourceChanging(string OldTableAlias, string NewTableAlias, object DataSource, ref int ErrorCode, ref object ErrorInfo)
         {
             if (m_OnDataSourceChangingDelegate != null)
             {
-                m_OnDataSourceChangingDelegate(a, b, c, out d, out e);
+                m_OnDataSourceChangingDelegate(OldTableAlias, NewTableAlias, DataSource, out ErrorCode, out ErrorInfo);
                 return ;
             }
             else
@@ -196,11 +197,11 @@ namespace CrystalReportsControllersLib
             }
         }
 
-        public void OnDataSourceChanged(string a, string b, object c)
+        public void OnDataSourceChanged(string OldTableAlias, string NewTableAlias, object DataSource)
         {
             if (m_OnDataSourceChangedDelegate != null)
             {
-                m_OnDataSourceChangedDelegate(a, b, c);
+                m_OnDataSourceChangedDelegate(OldTableAlias, NewTableAlias, DataSource);
                 return ;
             }
             else

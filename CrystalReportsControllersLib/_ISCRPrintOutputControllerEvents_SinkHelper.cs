@@ -20,22 +20,23 @@ namespace CrystalReportsControllersLib {
         /// </summary>
         public int m_dwCookie;
         
-        public void OnChanged(object a) {
+        public void OnChanged(object ObjectChanged) {
             // Every helper is advised on the same connection point, so the source calls every
             // method on every helper. Only the one helper whose field for this event is set
             // forwards the call. The others, and a helper still inside add, do nothing.
             if ((m_OnChangedDelegate != null)) {
-                m_OnChangedDelegate(a);
+                m_OnChangedDelegate(ObjectChanged);
                 return;
             }
         }
         
-        public void OnChanging(object a, ref int b, ref object c) {
+        public void OnChanging(object ObjectToChange, ref int ErrorCode, ref object ErrorInfo) {
             if ((m_OnChangingDelegate != null)) {
-                // The event interface passes b and c by ref, but the delegate takes them as out. A
-                // handler must assign both, and whatever it writes flows back to the event source.
-                // With no OnChanging handler, b and c go back unchanged.
-                m_OnChangingDelegate(a, out b, out c);
+                // The event interface passes ErrorCode and ErrorInfo by ref, but the delegate takes
+                // them as out. A handler must assign both, and whatever it writes flows back to the
+                // event source.
+                // With no OnChanging handler, both go back unchanged.
+                m_OnChangingDelegate(ObjectToChange, out ErrorCode, out ErrorInfo);
                 return;
             }
         }

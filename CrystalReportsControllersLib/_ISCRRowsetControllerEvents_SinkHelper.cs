@@ -25,53 +25,53 @@ namespace CrystalReportsControllersLib {
         /// </summary>
         public int m_dwCookie;
 
-        public void OnRowsetChanged(CrystalReportsControllersLib.CrRowsetChangedEnum a, CrystalReportsDataDefModelLib.ISCRGroupPath b, CrystalReportsDataDefModelLib.Rowset c) {
+        public void OnRowsetChanged(CrystalReportsControllersLib.CrRowsetChangedEnum ChangeType, CrystalReportsDataDefModelLib.ISCRGroupPath GroupPath, CrystalReportsDataDefModelLib.Rowset Rowset) {
             // Every advised helper receives every rowset event, so a null field means this helper
             // belongs to another event and ignores the call.
             if ((m_OnRowsetChangedDelegate != null)) {
-                m_OnRowsetChangedDelegate(a, b, c);
+                m_OnRowsetChangedDelegate(ChangeType, GroupPath, Rowset);
                 return;
             }
         }
 
-        public void OnRowsetBatchChanged(CrystalReportsControllersLib.CrRowsetBatchChangedEnum a, CrystalReportsDataDefModelLib.Rowset b, int c) {
+        public void OnRowsetBatchChanged(CrystalReportsControllersLib.CrRowsetBatchChangedEnum ChangeType, CrystalReportsDataDefModelLib.Rowset Rowset, int BatchSize) {
             if ((m_OnRowsetBatchChangedDelegate != null)) {
-                m_OnRowsetBatchChangedDelegate(a, b, c);
+                m_OnRowsetBatchChangedDelegate(ChangeType, Rowset, BatchSize);
                 return;
             }
         }
 
-        public void OnTotallerChanged(CrystalReportsControllersLib.CrTotallerChangedEnum a, CrystalReportsDataDefModelLib.TotallerNode b) {
+        public void OnTotallerChanged(CrystalReportsControllersLib.CrTotallerChangedEnum ChangeType, CrystalReportsDataDefModelLib.TotallerNode TotallerNode) {
             if ((m_OnTotallerChangedDelegate != null)) {
-                m_OnTotallerChangedDelegate(a, b);
+                m_OnTotallerChangedDelegate(ChangeType, TotallerNode);
                 return;
             }
         }
 
-        public void OnCacheStatusChanged(CrystalReportsControllersLib.CrCacheStatusChangedEnum a, CrystalReportsDataDefModelLib.ISCRGroupPath b) {
+        public void OnCacheStatusChanged(CrystalReportsControllersLib.CrCacheStatusChangedEnum ChangeType, CrystalReportsDataDefModelLib.ISCRGroupPath GroupPath) {
             if ((m_OnCacheStatusChangedDelegate != null)) {
-                m_OnCacheStatusChangedDelegate(a, b);
+                m_OnCacheStatusChangedDelegate(ChangeType, GroupPath);
                 return;
             }
         }
 
-        public void OnBrowseValuesChanged(CrystalReportsControllersLib.CrBrowseValuesChangedEnum a, CrystalReportsDataDefModelLib.ISCRTable b, CrystalReportsDataDefModelLib.Fields c) {
+        public void OnBrowseValuesChanged(CrystalReportsControllersLib.CrBrowseValuesChangedEnum ChangeType, CrystalReportsDataDefModelLib.ISCRTable Table, CrystalReportsDataDefModelLib.Fields Fields) {
             if ((m_OnBrowseValuesChangedDelegate != null)) {
-                m_OnBrowseValuesChangedDelegate(a, b, c);
+                m_OnBrowseValuesChangedDelegate(ChangeType, Table, Fields);
                 return;
             }
         }
 
-        public void OnSearchResultChanged(CrystalReportsControllersLib.CrSearchResultChangedEnum a, CrystalReportsControllersLib.RowsetSearchResult b, bool c) {
+        public void OnSearchResultChanged(CrystalReportsControllersLib.CrSearchResultChangedEnum ChangeType, CrystalReportsControllersLib.RowsetSearchResult SearchResult, bool IsFinished) {
             if ((m_OnSearchResultChangedDelegate != null)) {
-                m_OnSearchResultChangedDelegate(a, b, c);
+                m_OnSearchResultChangedDelegate(ChangeType, SearchResult, IsFinished);
                 return;
             }
         }
 
-        public void OnCacheStatusChanging(CrystalReportsControllersLib.CrCacheStatusChangedEnum a, CrystalReportsDataDefModelLib.ISCRGroupPath b) {
+        public void OnCacheStatusChanging(CrystalReportsControllersLib.CrCacheStatusChangedEnum ChangeType, CrystalReportsDataDefModelLib.ISCRGroupPath GroupPath) {
             if ((m_OnCacheStatusChangingDelegate != null)) {
-                m_OnCacheStatusChangingDelegate(a, b);
+                m_OnCacheStatusChangingDelegate(ChangeType, GroupPath);
                 return;
             }
         }
