@@ -78,23 +78,23 @@ namespace CrystalReportsControllersLib {
         /// </summary>
         public void remove_OnChanged(_ISCRCubeDefControllerEvents_OnChangedEventHandler h) {
             int tempCount;
-            int tempCookie;
+            int tempIndex;
             _ISCRCubeDefControllerEvents_SinkHelper tempSinkHelper;
             bool tempLockTaken = false;
             try {
                 global::System.Threading.Monitor.Enter(this, ref tempLockTaken);
                 if ((this.m_aEventSinkHelpers != null)) {
                     tempCount = this.m_aEventSinkHelpers.Count;
-                    tempCookie = 0;
+                    tempIndex = 0;
                     for (
-                    ; (tempCookie < tempCount); 
-                    tempCookie = (tempCookie + 1)) {
-                        tempSinkHelper = ((_ISCRCubeDefControllerEvents_SinkHelper)(this.m_aEventSinkHelpers[tempCookie]));
+                    ; (tempIndex < tempCount); 
+                    tempIndex = (tempIndex + 1)) {
+                        tempSinkHelper = ((_ISCRCubeDefControllerEvents_SinkHelper)(this.m_aEventSinkHelpers[tempIndex]));
                         if (((tempSinkHelper.m_OnChangedDelegate != null) 
                                     && tempSinkHelper.m_OnChangedDelegate.Equals(h))) {
                             // The helper is removed from the list before Unadvise, so a throwing
                             // Unadvise cannot leave it to be matched again.
-                            this.m_aEventSinkHelpers.RemoveAt(tempCookie);
+                            this.m_aEventSinkHelpers.RemoveAt(tempIndex);
                             this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
                             // A count of 1 before removal means no helper of any event kind is
                             // left, so the connection point is released and both fields are reset.
@@ -147,21 +147,21 @@ namespace CrystalReportsControllersLib {
         /// </summary>
         public void remove_OnAdded(_ISCRCubeDefControllerEvents_OnAddedEventHandler h) {
             int tempCount;
-            int tempCookie;
+            int tempIndex;
             _ISCRCubeDefControllerEvents_SinkHelper tempSinkHelper;
             bool tempLockTaken = false;
             try {
                 global::System.Threading.Monitor.Enter(this, ref tempLockTaken);
                 if ((this.m_aEventSinkHelpers != null)) {
                     tempCount = this.m_aEventSinkHelpers.Count;
-                    tempCookie = 0;
+                    tempIndex = 0;
                     for (
-                    ; (tempCookie < tempCount); 
-                    tempCookie = (tempCookie + 1)) {
-                        tempSinkHelper = ((_ISCRCubeDefControllerEvents_SinkHelper)(this.m_aEventSinkHelpers[tempCookie]));
+                    ; (tempIndex < tempCount); 
+                    tempIndex = (tempIndex + 1)) {
+                        tempSinkHelper = ((_ISCRCubeDefControllerEvents_SinkHelper)(this.m_aEventSinkHelpers[tempIndex]));
                         if (((tempSinkHelper.m_OnAddedDelegate != null) 
                                     && tempSinkHelper.m_OnAddedDelegate.Equals(h))) {
-                            this.m_aEventSinkHelpers.RemoveAt(tempCookie);
+                            this.m_aEventSinkHelpers.RemoveAt(tempIndex);
                             this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
                             if ((tempCount == 1)) {
                                 global::System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -211,21 +211,21 @@ namespace CrystalReportsControllersLib {
         /// </summary>
         public void remove_OnRemoved(_ISCRCubeDefControllerEvents_OnRemovedEventHandler h) {
             int tempCount;
-            int tempCookie;
+            int tempIndex;
             _ISCRCubeDefControllerEvents_SinkHelper tempSinkHelper;
             bool tempLockTaken = false;
             try {
                 global::System.Threading.Monitor.Enter(this, ref tempLockTaken);
                 if ((this.m_aEventSinkHelpers != null)) {
                     tempCount = this.m_aEventSinkHelpers.Count;
-                    tempCookie = 0;
+                    tempIndex = 0;
                     for (
-                    ; (tempCookie < tempCount); 
-                    tempCookie = (tempCookie + 1)) {
-                        tempSinkHelper = ((_ISCRCubeDefControllerEvents_SinkHelper)(this.m_aEventSinkHelpers[tempCookie]));
+                    ; (tempIndex < tempCount); 
+                    tempIndex = (tempIndex + 1)) {
+                        tempSinkHelper = ((_ISCRCubeDefControllerEvents_SinkHelper)(this.m_aEventSinkHelpers[tempIndex]));
                         if (((tempSinkHelper.m_OnRemovedDelegate != null) 
                                     && tempSinkHelper.m_OnRemovedDelegate.Equals(h))) {
-                            this.m_aEventSinkHelpers.RemoveAt(tempCookie);
+                            this.m_aEventSinkHelpers.RemoveAt(tempIndex);
                             this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
                             if ((tempCount == 1)) {
                                 global::System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -275,21 +275,21 @@ namespace CrystalReportsControllersLib {
         /// </summary>
         public void remove_OnMoved(_ISCRCubeDefControllerEvents_OnMovedEventHandler h) {
             int tempCount;
-            int tempCookie;
+            int tempIndex;
             _ISCRCubeDefControllerEvents_SinkHelper tempSinkHelper;
             bool tempLockTaken = false;
             try {
                 global::System.Threading.Monitor.Enter(this, ref tempLockTaken);
                 if ((this.m_aEventSinkHelpers != null)) {
                     tempCount = this.m_aEventSinkHelpers.Count;
-                    tempCookie = 0;
+                    tempIndex = 0;
                     for (
-                    ; (tempCookie < tempCount); 
-                    tempCookie = (tempCookie + 1)) {
-                        tempSinkHelper = ((_ISCRCubeDefControllerEvents_SinkHelper)(this.m_aEventSinkHelpers[tempCookie]));
+                    ; (tempIndex < tempCount); 
+                    tempIndex = (tempIndex + 1)) {
+                        tempSinkHelper = ((_ISCRCubeDefControllerEvents_SinkHelper)(this.m_aEventSinkHelpers[tempIndex]));
                         if (((tempSinkHelper.m_OnMovedDelegate != null) 
                                     && tempSinkHelper.m_OnMovedDelegate.Equals(h))) {
-                            this.m_aEventSinkHelpers.RemoveAt(tempCookie);
+                            this.m_aEventSinkHelpers.RemoveAt(tempIndex);
                             this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
                             if ((tempCount == 1)) {
                                 global::System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -340,21 +340,21 @@ namespace CrystalReportsControllersLib {
         /// </summary>
         public void remove_OnChanging(_ISCRCubeDefControllerEvents_OnChangingEventHandler h) {
             int tempCount;
-            int tempCookie;
+            int tempIndex;
             _ISCRCubeDefControllerEvents_SinkHelper tempSinkHelper;
             bool tempLockTaken = false;
             try {
                 global::System.Threading.Monitor.Enter(this, ref tempLockTaken);
                 if ((this.m_aEventSinkHelpers != null)) {
                     tempCount = this.m_aEventSinkHelpers.Count;
-                    tempCookie = 0;
+                    tempIndex = 0;
                     for (
-                    ; (tempCookie < tempCount); 
-                    tempCookie = (tempCookie + 1)) {
-                        tempSinkHelper = ((_ISCRCubeDefControllerEvents_SinkHelper)(this.m_aEventSinkHelpers[tempCookie]));
+                    ; (tempIndex < tempCount); 
+                    tempIndex = (tempIndex + 1)) {
+                        tempSinkHelper = ((_ISCRCubeDefControllerEvents_SinkHelper)(this.m_aEventSinkHelpers[tempIndex]));
                         if (((tempSinkHelper.m_OnChangingDelegate != null) 
                                     && tempSinkHelper.m_OnChangingDelegate.Equals(h))) {
-                            this.m_aEventSinkHelpers.RemoveAt(tempCookie);
+                            this.m_aEventSinkHelpers.RemoveAt(tempIndex);
                             this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
                             if ((tempCount == 1)) {
                                 global::System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -404,21 +404,21 @@ namespace CrystalReportsControllersLib {
         /// </summary>
         public void remove_OnAdding(_ISCRCubeDefControllerEvents_OnAddingEventHandler h) {
             int tempCount;
-            int tempCookie;
+            int tempIndex;
             _ISCRCubeDefControllerEvents_SinkHelper tempSinkHelper;
             bool tempLockTaken = false;
             try {
                 global::System.Threading.Monitor.Enter(this, ref tempLockTaken);
                 if ((this.m_aEventSinkHelpers != null)) {
                     tempCount = this.m_aEventSinkHelpers.Count;
-                    tempCookie = 0;
+                    tempIndex = 0;
                     for (
-                    ; (tempCookie < tempCount); 
-                    tempCookie = (tempCookie + 1)) {
-                        tempSinkHelper = ((_ISCRCubeDefControllerEvents_SinkHelper)(this.m_aEventSinkHelpers[tempCookie]));
+                    ; (tempIndex < tempCount); 
+                    tempIndex = (tempIndex + 1)) {
+                        tempSinkHelper = ((_ISCRCubeDefControllerEvents_SinkHelper)(this.m_aEventSinkHelpers[tempIndex]));
                         if (((tempSinkHelper.m_OnAddingDelegate != null) 
                                     && tempSinkHelper.m_OnAddingDelegate.Equals(h))) {
-                            this.m_aEventSinkHelpers.RemoveAt(tempCookie);
+                            this.m_aEventSinkHelpers.RemoveAt(tempIndex);
                             this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
                             if ((tempCount == 1)) {
                                 global::System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -468,21 +468,21 @@ namespace CrystalReportsControllersLib {
         /// </summary>
         public void remove_OnRemoving(_ISCRCubeDefControllerEvents_OnRemovingEventHandler h) {
             int tempCount;
-            int tempCookie;
+            int tempIndex;
             _ISCRCubeDefControllerEvents_SinkHelper tempSinkHelper;
             bool tempLockTaken = false;
             try {
                 global::System.Threading.Monitor.Enter(this, ref tempLockTaken);
                 if ((this.m_aEventSinkHelpers != null)) {
                     tempCount = this.m_aEventSinkHelpers.Count;
-                    tempCookie = 0;
+                    tempIndex = 0;
                     for (
-                    ; (tempCookie < tempCount); 
-                    tempCookie = (tempCookie + 1)) {
-                        tempSinkHelper = ((_ISCRCubeDefControllerEvents_SinkHelper)(this.m_aEventSinkHelpers[tempCookie]));
+                    ; (tempIndex < tempCount); 
+                    tempIndex = (tempIndex + 1)) {
+                        tempSinkHelper = ((_ISCRCubeDefControllerEvents_SinkHelper)(this.m_aEventSinkHelpers[tempIndex]));
                         if (((tempSinkHelper.m_OnRemovingDelegate != null) 
                                     && tempSinkHelper.m_OnRemovingDelegate.Equals(h))) {
-                            this.m_aEventSinkHelpers.RemoveAt(tempCookie);
+                            this.m_aEventSinkHelpers.RemoveAt(tempIndex);
                             this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
                             if ((tempCount == 1)) {
                                 global::System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -532,21 +532,21 @@ namespace CrystalReportsControllersLib {
         /// </summary>
         public void remove_OnMoving(_ISCRCubeDefControllerEvents_OnMovingEventHandler h) {
             int tempCount;
-            int tempCookie;
+            int tempIndex;
             _ISCRCubeDefControllerEvents_SinkHelper tempSinkHelper;
             bool tempLockTaken = false;
             try {
                 global::System.Threading.Monitor.Enter(this, ref tempLockTaken);
                 if ((this.m_aEventSinkHelpers != null)) {
                     tempCount = this.m_aEventSinkHelpers.Count;
-                    tempCookie = 0;
+                    tempIndex = 0;
                     for (
-                    ; (tempCookie < tempCount); 
-                    tempCookie = (tempCookie + 1)) {
-                        tempSinkHelper = ((_ISCRCubeDefControllerEvents_SinkHelper)(this.m_aEventSinkHelpers[tempCookie]));
+                    ; (tempIndex < tempCount); 
+                    tempIndex = (tempIndex + 1)) {
+                        tempSinkHelper = ((_ISCRCubeDefControllerEvents_SinkHelper)(this.m_aEventSinkHelpers[tempIndex]));
                         if (((tempSinkHelper.m_OnMovingDelegate != null) 
                                     && tempSinkHelper.m_OnMovingDelegate.Equals(h))) {
-                            this.m_aEventSinkHelpers.RemoveAt(tempCookie);
+                            this.m_aEventSinkHelpers.RemoveAt(tempIndex);
                             this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
                             // As in the other remove methods, this releases the connection point
                             // only when the shared list has just become empty.

@@ -97,7 +97,7 @@ namespace CrystalReportsControllersLib {
         /// </summary>
         public void remove_OnChanged(_ISCRCustomFunctionControllerEvents_OnChangedEventHandler h) {
             int tempCount;
-            int tempCookie;
+            int tempIndex;
             _ISCRCustomFunctionControllerEvents_SinkHelper tempSinkHelper;
             bool tempLockTaken = false;
             try {
@@ -106,21 +106,20 @@ namespace CrystalReportsControllersLib {
                 // also null and must not be touched.
                 if ((this.m_aEventSinkHelpers != null)) {
                     tempCount = this.m_aEventSinkHelpers.Count;
-                    tempCookie = 0;
-                    // tempCookie here is the list index, not an Advise cookie. The bound is the
-                    // count read before any removal, which holds because the loop breaks right
-                    // after its single RemoveAt.
+                    tempIndex = 0;
+                    // The bound is the count read before any removal, which holds because the loop
+                    // breaks right after its single RemoveAt.
                     for (
-                    ; (tempCookie < tempCount); 
-                    tempCookie = (tempCookie + 1)) {
-                        tempSinkHelper = ((_ISCRCustomFunctionControllerEvents_SinkHelper)(this.m_aEventSinkHelpers[tempCookie]));
+                    ; (tempIndex < tempCount); 
+                    tempIndex = (tempIndex + 1)) {
+                        tempSinkHelper = ((_ISCRCustomFunctionControllerEvents_SinkHelper)(this.m_aEventSinkHelpers[tempIndex]));
                         // Delegate equality compares target and method, so a new delegate built
                         // from the same method and instance still matches the stored one.
                         if (((tempSinkHelper.m_OnChangedDelegate != null) 
                                     && tempSinkHelper.m_OnChangedDelegate.Equals(h))) {
                             // The helper leaves the list before Unadvise. If Unadvise throws, the
                             // helper is already gone and will not be found again.
-                            this.m_aEventSinkHelpers.RemoveAt(tempCookie);
+                            this.m_aEventSinkHelpers.RemoveAt(tempIndex);
                             this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
                             // tempCount was read before the removal, so a value of 1 means the
                             // list is now empty across all event kinds, not just this one.
@@ -179,21 +178,21 @@ namespace CrystalReportsControllersLib {
         /// </summary>
         public void remove_OnChanging(_ISCRCustomFunctionControllerEvents_OnChangingEventHandler h) {
             int tempCount;
-            int tempCookie;
+            int tempIndex;
             _ISCRCustomFunctionControllerEvents_SinkHelper tempSinkHelper;
             bool tempLockTaken = false;
             try {
                 global::System.Threading.Monitor.Enter(this, ref tempLockTaken);
                 if ((this.m_aEventSinkHelpers != null)) {
                     tempCount = this.m_aEventSinkHelpers.Count;
-                    tempCookie = 0;
+                    tempIndex = 0;
                     for (
-                    ; (tempCookie < tempCount); 
-                    tempCookie = (tempCookie + 1)) {
-                        tempSinkHelper = ((_ISCRCustomFunctionControllerEvents_SinkHelper)(this.m_aEventSinkHelpers[tempCookie]));
+                    ; (tempIndex < tempCount); 
+                    tempIndex = (tempIndex + 1)) {
+                        tempSinkHelper = ((_ISCRCustomFunctionControllerEvents_SinkHelper)(this.m_aEventSinkHelpers[tempIndex]));
                         if (((tempSinkHelper.m_OnChangingDelegate != null) 
                                     && tempSinkHelper.m_OnChangingDelegate.Equals(h))) {
-                            this.m_aEventSinkHelpers.RemoveAt(tempCookie);
+                            this.m_aEventSinkHelpers.RemoveAt(tempIndex);
                             this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
                             // The count was taken before RemoveAt, so 1 means this was the last
                             // helper in the shared list.

@@ -51,13 +51,13 @@ namespace CrystalReportsControllersLib {
         public void add_OnChanged(CrystalReportsControllersLib._ISCRPrintOutputControllerEvents_OnChangedEventHandler value) {
             CrystalReportsControllersLib._ISCRPrintOutputControllerEvents_SinkHelper _SinkHelper;
             int _dwCookie;
-            bool __PendingExceptionHandling = false;
+            bool lockTaken = false;
             try {
                 // The lockTaken overload sets the flag only once the lock is really held. The
                 // finally block exits only in that case, even if an exception arrives during
                 // Enter. All add and remove calls for every event of this provider lock this same
                 // instance, so they never interleave.
-                System.Threading.Monitor.Enter(this, ref __PendingExceptionHandling);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 // The connection is opened lazily on the first handler. A provider with no
                 // handlers holds no connection point.
                 if ((this.m_ConnectionPoint == null)) {
@@ -77,7 +77,7 @@ namespace CrystalReportsControllersLib {
                 this.m_aEventSinkHelpers.Add(_SinkHelper);
             }
             finally {
-                if (__PendingExceptionHandling) {
+                if (lockTaken) {
                     System.Threading.Monitor.Exit(this);
                 }
             }
@@ -87,9 +87,9 @@ namespace CrystalReportsControllersLib {
             int _sinkCount;
             int _index;
             CrystalReportsControllersLib._ISCRPrintOutputControllerEvents_SinkHelper _SinkHelper;
-            bool __PendingExceptionHandling = false;
+            bool lockTaken = false;
             try {
-                System.Threading.Monitor.Enter(this, ref __PendingExceptionHandling);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 // A remove before any add, or after the last handler has gone, finds a null list
                 // and returns without touching the connection point.
                 if ((this.m_aEventSinkHelpers != null)) {
@@ -139,7 +139,7 @@ namespace CrystalReportsControllersLib {
                 }
             }
             finally {
-                if (__PendingExceptionHandling) {
+                if (lockTaken) {
                     System.Threading.Monitor.Exit(this);
                 }
             }
@@ -152,9 +152,9 @@ namespace CrystalReportsControllersLib {
         public void add_OnChanging(_ISCRPrintOutputControllerEvents_OnChangingEventHandler value) {
             CrystalReportsControllersLib._ISCRPrintOutputControllerEvents_SinkHelper _SinkHelper;
             int _dwCookie;
-            bool __PendingExceptionHandling = false;
+            bool lockTaken = false;
             try {
-                System.Threading.Monitor.Enter(this, ref __PendingExceptionHandling);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_ConnectionPoint == null)) {
                     this.Init();
                 }
@@ -166,7 +166,7 @@ namespace CrystalReportsControllersLib {
                 this.m_aEventSinkHelpers.Add(_SinkHelper);
             }
             finally {
-                if (__PendingExceptionHandling) {
+                if (lockTaken) {
                     System.Threading.Monitor.Exit(this);
                 }
             }
@@ -180,9 +180,9 @@ namespace CrystalReportsControllersLib {
             int _sinkCount;
             int _index;
             CrystalReportsControllersLib._ISCRPrintOutputControllerEvents_SinkHelper _SinkHelper;
-            bool __PendingExceptionHandling = false;
+            bool lockTaken = false;
             try {
-                System.Threading.Monitor.Enter(this, ref __PendingExceptionHandling);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_aEventSinkHelpers != null)) {
                     _sinkCount = this.m_aEventSinkHelpers.Count;
                     _index = 0;
@@ -209,7 +209,7 @@ namespace CrystalReportsControllersLib {
                 }
             }
             finally {
-                if (__PendingExceptionHandling) {
+                if (lockTaken) {
                     System.Threading.Monitor.Exit(this);
                 }
             }

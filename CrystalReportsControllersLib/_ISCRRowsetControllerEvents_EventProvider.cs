@@ -42,11 +42,11 @@ namespace CrystalReportsControllersLib {
         public void add_OnRowsetChanged(CrystalReportsControllersLib._ISCRRowsetControllerEvents_OnRowsetChangedEventHandler value) {
             CrystalReportsControllersLib._ISCRRowsetControllerEvents_SinkHelper _SinkHelper;
             int _dwCookie;
-            bool __PendingExceptionHandling = false;
+            bool lockTaken = false;
             try {
                 // The lock is on the provider instance, so adds and removes for all seven events
                 // are serialized against each other.
-                System.Threading.Monitor.Enter(this, ref __PendingExceptionHandling);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_ConnectionPoint == null)) {
                     this.Init();
                 }
@@ -60,7 +60,7 @@ namespace CrystalReportsControllersLib {
                 this.m_aEventSinkHelpers.Add(_SinkHelper);
             }
             finally {
-                if (__PendingExceptionHandling) {
+                if (lockTaken) {
                     System.Threading.Monitor.Exit(this);
                 }
             }
@@ -75,9 +75,9 @@ namespace CrystalReportsControllersLib {
             int _sinkCount;
             int _index;
             CrystalReportsControllersLib._ISCRRowsetControllerEvents_SinkHelper _SinkHelper;
-            bool __PendingExceptionHandling = false;
+            bool lockTaken = false;
             try {
-                System.Threading.Monitor.Enter(this, ref __PendingExceptionHandling);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 // A null list means no connection is open, so the remove does nothing.
                 if ((this.m_aEventSinkHelpers != null)) {
                     _sinkCount = this.m_aEventSinkHelpers.Count;
@@ -111,7 +111,7 @@ namespace CrystalReportsControllersLib {
                 }
             }
             finally {
-                if (__PendingExceptionHandling) {
+                if (lockTaken) {
                     System.Threading.Monitor.Exit(this);
                 }
             }
@@ -120,9 +120,9 @@ namespace CrystalReportsControllersLib {
         public void add_OnRowsetBatchChanged(CrystalReportsControllersLib._ISCRRowsetControllerEvents_OnRowsetBatchChangedEventHandler value) {
             CrystalReportsControllersLib._ISCRRowsetControllerEvents_SinkHelper _SinkHelper;
             int _dwCookie;
-            bool __PendingExceptionHandling = false;
+            bool lockTaken = false;
             try {
-                System.Threading.Monitor.Enter(this, ref __PendingExceptionHandling);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_ConnectionPoint == null)) {
                     this.Init();
                 }
@@ -134,7 +134,7 @@ namespace CrystalReportsControllersLib {
                 this.m_aEventSinkHelpers.Add(_SinkHelper);
             }
             finally {
-                if (__PendingExceptionHandling) {
+                if (lockTaken) {
                     System.Threading.Monitor.Exit(this);
                 }
             }
@@ -144,9 +144,9 @@ namespace CrystalReportsControllersLib {
             int _sinkCount;
             int _index;
             CrystalReportsControllersLib._ISCRRowsetControllerEvents_SinkHelper _SinkHelper;
-            bool __PendingExceptionHandling = false;
+            bool lockTaken = false;
             try {
-                System.Threading.Monitor.Enter(this, ref __PendingExceptionHandling);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_aEventSinkHelpers != null)) {
                     _sinkCount = this.m_aEventSinkHelpers.Count;
                     _index = 0;
@@ -173,7 +173,7 @@ namespace CrystalReportsControllersLib {
                 }
             }
             finally {
-                if (__PendingExceptionHandling) {
+                if (lockTaken) {
                     System.Threading.Monitor.Exit(this);
                 }
             }
@@ -182,9 +182,9 @@ namespace CrystalReportsControllersLib {
         public void add_OnTotallerChanged(CrystalReportsControllersLib._ISCRRowsetControllerEvents_OnTotallerChangedEventHandler value) {
             CrystalReportsControllersLib._ISCRRowsetControllerEvents_SinkHelper _SinkHelper;
             int _dwCookie;
-            bool __PendingExceptionHandling = false;
+            bool lockTaken = false;
             try {
-                System.Threading.Monitor.Enter(this, ref __PendingExceptionHandling);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_ConnectionPoint == null)) {
                     this.Init();
                 }
@@ -196,7 +196,7 @@ namespace CrystalReportsControllersLib {
                 this.m_aEventSinkHelpers.Add(_SinkHelper);
             }
             finally {
-                if (__PendingExceptionHandling) {
+                if (lockTaken) {
                     System.Threading.Monitor.Exit(this);
                 }
             }
@@ -206,9 +206,9 @@ namespace CrystalReportsControllersLib {
             int _sinkCount;
             int _index;
             CrystalReportsControllersLib._ISCRRowsetControllerEvents_SinkHelper _SinkHelper;
-            bool __PendingExceptionHandling = false;
+            bool lockTaken = false;
             try {
-                System.Threading.Monitor.Enter(this, ref __PendingExceptionHandling);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_aEventSinkHelpers != null)) {
                     _sinkCount = this.m_aEventSinkHelpers.Count;
                     _index = 0;
@@ -235,7 +235,7 @@ namespace CrystalReportsControllersLib {
                 }
             }
             finally {
-                if (__PendingExceptionHandling) {
+                if (lockTaken) {
                     System.Threading.Monitor.Exit(this);
                 }
             }
@@ -244,9 +244,9 @@ namespace CrystalReportsControllersLib {
         public void add_OnCacheStatusChanged(CrystalReportsControllersLib._ISCRRowsetControllerEvents_OnCacheStatusChangedEventHandler value) {
             CrystalReportsControllersLib._ISCRRowsetControllerEvents_SinkHelper _SinkHelper;
             int _dwCookie;
-            bool __PendingExceptionHandling = false;
+            bool lockTaken = false;
             try {
-                System.Threading.Monitor.Enter(this, ref __PendingExceptionHandling);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_ConnectionPoint == null)) {
                     this.Init();
                 }
@@ -258,7 +258,7 @@ namespace CrystalReportsControllersLib {
                 this.m_aEventSinkHelpers.Add(_SinkHelper);
             }
             finally {
-                if (__PendingExceptionHandling) {
+                if (lockTaken) {
                     System.Threading.Monitor.Exit(this);
                 }
             }
@@ -268,9 +268,9 @@ namespace CrystalReportsControllersLib {
             int _sinkCount;
             int _index;
             CrystalReportsControllersLib._ISCRRowsetControllerEvents_SinkHelper _SinkHelper;
-            bool __PendingExceptionHandling = false;
+            bool lockTaken = false;
             try {
-                System.Threading.Monitor.Enter(this, ref __PendingExceptionHandling);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_aEventSinkHelpers != null)) {
                     _sinkCount = this.m_aEventSinkHelpers.Count;
                     _index = 0;
@@ -297,7 +297,7 @@ namespace CrystalReportsControllersLib {
                 }
             }
             finally {
-                if (__PendingExceptionHandling) {
+                if (lockTaken) {
                     System.Threading.Monitor.Exit(this);
                 }
             }
@@ -306,9 +306,9 @@ namespace CrystalReportsControllersLib {
         public void add_OnBrowseValuesChanged(CrystalReportsControllersLib._ISCRRowsetControllerEvents_OnBrowseValuesChangedEventHandler value) {
             CrystalReportsControllersLib._ISCRRowsetControllerEvents_SinkHelper _SinkHelper;
             int _dwCookie;
-            bool __PendingExceptionHandling = false;
+            bool lockTaken = false;
             try {
-                System.Threading.Monitor.Enter(this, ref __PendingExceptionHandling);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_ConnectionPoint == null)) {
                     this.Init();
                 }
@@ -320,7 +320,7 @@ namespace CrystalReportsControllersLib {
                 this.m_aEventSinkHelpers.Add(_SinkHelper);
             }
             finally {
-                if (__PendingExceptionHandling) {
+                if (lockTaken) {
                     System.Threading.Monitor.Exit(this);
                 }
             }
@@ -330,9 +330,9 @@ namespace CrystalReportsControllersLib {
             int _sinkCount;
             int _index;
             CrystalReportsControllersLib._ISCRRowsetControllerEvents_SinkHelper _SinkHelper;
-            bool __PendingExceptionHandling = false;
+            bool lockTaken = false;
             try {
-                System.Threading.Monitor.Enter(this, ref __PendingExceptionHandling);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_aEventSinkHelpers != null)) {
                     _sinkCount = this.m_aEventSinkHelpers.Count;
                     _index = 0;
@@ -359,7 +359,7 @@ namespace CrystalReportsControllersLib {
                 }
             }
             finally {
-                if (__PendingExceptionHandling) {
+                if (lockTaken) {
                     System.Threading.Monitor.Exit(this);
                 }
             }
@@ -368,9 +368,9 @@ namespace CrystalReportsControllersLib {
         public void add_OnSearchResultChanged(CrystalReportsControllersLib._ISCRRowsetControllerEvents_OnSearchResultChangedEventHandler value) {
             CrystalReportsControllersLib._ISCRRowsetControllerEvents_SinkHelper _SinkHelper;
             int _dwCookie;
-            bool __PendingExceptionHandling = false;
+            bool lockTaken = false;
             try {
-                System.Threading.Monitor.Enter(this, ref __PendingExceptionHandling);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_ConnectionPoint == null)) {
                     this.Init();
                 }
@@ -382,7 +382,7 @@ namespace CrystalReportsControllersLib {
                 this.m_aEventSinkHelpers.Add(_SinkHelper);
             }
             finally {
-                if (__PendingExceptionHandling) {
+                if (lockTaken) {
                     System.Threading.Monitor.Exit(this);
                 }
             }
@@ -392,9 +392,9 @@ namespace CrystalReportsControllersLib {
             int _sinkCount;
             int _index;
             CrystalReportsControllersLib._ISCRRowsetControllerEvents_SinkHelper _SinkHelper;
-            bool __PendingExceptionHandling = false;
+            bool lockTaken = false;
             try {
-                System.Threading.Monitor.Enter(this, ref __PendingExceptionHandling);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_aEventSinkHelpers != null)) {
                     _sinkCount = this.m_aEventSinkHelpers.Count;
                     _index = 0;
@@ -421,7 +421,7 @@ namespace CrystalReportsControllersLib {
                 }
             }
             finally {
-                if (__PendingExceptionHandling) {
+                if (lockTaken) {
                     System.Threading.Monitor.Exit(this);
                 }
             }
@@ -430,9 +430,9 @@ namespace CrystalReportsControllersLib {
         public void add_OnCacheStatusChanging(CrystalReportsControllersLib._ISCRRowsetControllerEvents_OnCacheStatusChangingEventHandler value) {
             CrystalReportsControllersLib._ISCRRowsetControllerEvents_SinkHelper _SinkHelper;
             int _dwCookie;
-            bool __PendingExceptionHandling = false;
+            bool lockTaken = false;
             try {
-                System.Threading.Monitor.Enter(this, ref __PendingExceptionHandling);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_ConnectionPoint == null)) {
                     this.Init();
                 }
@@ -444,7 +444,7 @@ namespace CrystalReportsControllersLib {
                 this.m_aEventSinkHelpers.Add(_SinkHelper);
             }
             finally {
-                if (__PendingExceptionHandling) {
+                if (lockTaken) {
                     System.Threading.Monitor.Exit(this);
                 }
             }
@@ -454,9 +454,9 @@ namespace CrystalReportsControllersLib {
             int _sinkCount;
             int _index;
             CrystalReportsControllersLib._ISCRRowsetControllerEvents_SinkHelper _SinkHelper;
-            bool __PendingExceptionHandling = false;
+            bool lockTaken = false;
             try {
-                System.Threading.Monitor.Enter(this, ref __PendingExceptionHandling);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_aEventSinkHelpers != null)) {
                     _sinkCount = this.m_aEventSinkHelpers.Count;
                     _index = 0;
@@ -483,7 +483,7 @@ namespace CrystalReportsControllersLib {
                 }
             }
             finally {
-                if (__PendingExceptionHandling) {
+                if (lockTaken) {
                     System.Threading.Monitor.Exit(this);
                 }
             }
