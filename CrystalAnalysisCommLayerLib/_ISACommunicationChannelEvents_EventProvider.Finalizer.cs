@@ -21,7 +21,7 @@ namespace CrystalAnalysisCommLayerLib
                         _ISACommunicationChannelEvents_SinkHelper sink = (_ISACommunicationChannelEvents_SinkHelper)m_aEventSinkHelpers[index];
                         m_ConnectionPoint.Unadvise(sink.m_dwCookie);
                     }
-                    System.Runtime.InteropServices.Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                     m_ConnectionPoint = null;
                     m_aEventSinkHelpers = null;
                 }

@@ -58,7 +58,7 @@ namespace CrystalAnalysisCommLayerLib
             // A failing HRESULT here surfaces as an exception. Both fields then stay null, so the
             // pending add fails and the next add retries Init.
             m_ConnectionPointContainer.FindConnectionPoint(ref iid, out connectionPoint);
-            m_ConnectionPoint = (IConnectionPoint)connectionPoint;
+            m_ConnectionPoint = connectionPoint;
             m_aEventSinkHelpers = new ArrayList();
             return;
         }
@@ -136,7 +136,7 @@ namespace CrystalAnalysisCommLayerLib
                                 // releases it.
                                 if (count <= 1)
                                 {
-                                    System.Runtime.InteropServices.Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                                     m_ConnectionPoint = null;
                                     m_aEventSinkHelpers = null;
                                 }
@@ -209,7 +209,7 @@ namespace CrystalAnalysisCommLayerLib
                                 // released.
                                 if (count <= 1)
                                 {
-                                    System.Runtime.InteropServices.Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                                     m_ConnectionPoint = null;
                                     m_aEventSinkHelpers = null;
                                 }
@@ -279,7 +279,7 @@ namespace CrystalAnalysisCommLayerLib
                                 m_ConnectionPoint.Unadvise(sink.m_dwCookie);
                                 if (count <= 1)
                                 {
-                                    System.Runtime.InteropServices.Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                                     m_ConnectionPoint = null;
                                     m_aEventSinkHelpers = null;
                                 }
@@ -349,7 +349,7 @@ namespace CrystalAnalysisCommLayerLib
                                 m_ConnectionPoint.Unadvise(sink.m_dwCookie);
                                 if (count <= 1)
                                 {
-                                    System.Runtime.InteropServices.Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                                     m_ConnectionPoint = null;
                                     m_aEventSinkHelpers = null;
                                 }
@@ -419,7 +419,7 @@ namespace CrystalAnalysisCommLayerLib
                                 m_ConnectionPoint.Unadvise(sink.m_dwCookie);
                                 if (count <= 1)
                                 {
-                                    System.Runtime.InteropServices.Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                                     m_ConnectionPoint = null;
                                     m_aEventSinkHelpers = null;
                                 }
@@ -489,7 +489,7 @@ namespace CrystalAnalysisCommLayerLib
                                 m_ConnectionPoint.Unadvise(sink.m_dwCookie);
                                 if (count <= 1)
                                 {
-                                    System.Runtime.InteropServices.Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                                     m_ConnectionPoint = null;
                                     m_aEventSinkHelpers = null;
                                 }
@@ -560,7 +560,7 @@ namespace CrystalAnalysisCommLayerLib
                                 m_ConnectionPoint.Unadvise(sink.m_dwCookie);
                                 if (count <= 1)
                                 {
-                                    System.Runtime.InteropServices.Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                                     m_ConnectionPoint = null;
                                     m_aEventSinkHelpers = null;
                                 }
@@ -632,7 +632,7 @@ namespace CrystalAnalysisCommLayerLib
                                 // no sinks remain for any event.
                                 if (count <= 1)
                                 {
-                                    System.Runtime.InteropServices.Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                                     m_ConnectionPoint = null;
                                     m_aEventSinkHelpers = null;
                                 }

@@ -26,11 +26,11 @@ namespace CrystalReportsControllersLib {
             IConnectionPoint tmpConnectionPoint = null;
             // Identifies the outgoing event interface whose connection point is requested from the
             // container.
-            Guid tmpEventGuid = new Guid(0x624CD5C3, (ushort)0x5C0F, (ushort)0x11d3, (byte)0x9d, (byte)0x99, (byte)0x00, (byte)0x90, (byte)0x27, (byte)0x41, (byte)0xee, (byte)0x80);
+            Guid tmpEventGuid = new Guid(0x624CD5C3, 0x5C0F, 0x11d3, 0x9d, 0x99, 0x00, 0x90, 0x27, 0x41, 0xee, 0x80);
             // A failing HRESULT surfaces here as an exception before m_ConnectionPoint is
             // assigned, so it stays null and the next add retries Init.
             m_ConnectionPointContainer.FindConnectionPoint(ref tmpEventGuid, out tmpConnectionPoint);
-            m_ConnectionPoint = (IConnectionPoint)tmpConnectionPoint;
+            m_ConnectionPoint = tmpConnectionPoint;
             // A fresh list is made on every Init, because removing the last handler nulls the list
             // together with the connection point.
             m_aEventSinkHelpers = new ArrayList();

@@ -66,7 +66,7 @@ namespace CrystalReportsControllersLib
             m_ConnectionPointContainer.FindConnectionPoint(
                 ref iidConnectionPoint, out pConnectionPoint);
 
-            m_ConnectionPoint = (IConnectionPoint)pConnectionPoint;
+            m_ConnectionPoint = pConnectionPoint;
 
             m_aEventSinkHelpers = new ArrayList();
         }

@@ -61,7 +61,7 @@ namespace CrystalReportsControllersLib
         {
             if (m_OnChangedDelegate != null)
             {
-                m_OnChangedDelegate((CrystalReportsControllersLib.CrDatabaseTypeEnum)DatabaseType, Index, ObjectChanged);
+                m_OnChangedDelegate(DatabaseType, Index, ObjectChanged);
                 return ;
             }
             else
@@ -74,7 +74,7 @@ namespace CrystalReportsControllersLib
         {
             if (m_OnAddedDelegate != null)
             {
-                m_OnAddedDelegate((CrystalReportsControllersLib.CrDatabaseTypeEnum)DatabaseType, Index, ObjectAdded);
+                m_OnAddedDelegate(DatabaseType, Index, ObjectAdded);
                 return ;
             }
             else
@@ -87,7 +87,7 @@ namespace CrystalReportsControllersLib
         {
             if (m_OnRemovedDelegate != null)
             {
-                m_OnRemovedDelegate((CrystalReportsControllersLib.CrDatabaseTypeEnum)DatabaseType, Index, ObjectRemoved);
+                m_OnRemovedDelegate(DatabaseType, Index, ObjectRemoved);
                 return ;
             }
             else
@@ -105,7 +105,7 @@ namespace CrystalReportsControllersLib
         {
             if (m_OnChangingDelegate != null)
             {
-                m_OnChangingDelegate((CrystalReportsControllersLib.CrDatabaseTypeEnum)DatabaseType, Index, ObjectToChange, out ErrorCode, out ErrorInfo);
+                m_OnChangingDelegate(DatabaseType, Index, ObjectToChange, out ErrorCode, out ErrorInfo);
                 return ;
             }
             else
@@ -118,7 +118,7 @@ namespace CrystalReportsControllersLib
         {
             if (m_OnAddingDelegate != null)
             {
-                m_OnAddingDelegate((CrystalReportsControllersLib.CrDatabaseTypeEnum)DatabaseType, Index, ObjectToAdd, out ErrorCode, out ErrorInfo);
+                m_OnAddingDelegate(DatabaseType, Index, ObjectToAdd, out ErrorCode, out ErrorInfo);
                 return ;
             }
             else
@@ -131,7 +131,7 @@ namespace CrystalReportsControllersLib
         {
             if (m_OnRemovingDelegate != null)
             {
-                m_OnRemovingDelegate((CrystalReportsControllersLib.CrDatabaseTypeEnum)DatabaseType, Index, ObjectToRemove, out ErrorCode, out ErrorInfo);
+                m_OnRemovingDelegate(DatabaseType, Index, ObjectToRemove, out ErrorCode, out ErrorInfo);
                 return ;
             }
             else
@@ -170,7 +170,7 @@ namespace CrystalReportsControllersLib
         {
             if (m_OnAliasChangedDelegate != null)
             {
-                m_OnAliasChangedDelegate((CrystalReportsControllersLib.CrDatabaseTypeEnum)DatabaseType, Index, ObjectChanged, OldAlias, NewAlias);
+                m_OnAliasChangedDelegate(DatabaseType, Index, ObjectChanged, OldAlias, NewAlias);
                 return ;
             }
             else

@@ -105,8 +105,7 @@ namespace CrystalReportsControllersLib {
                             // Delegate Equals compares target and method, so an equal delegate
                             // built later still matches.
                             if (((_SinkHelper.m_OnChangedDelegate != null) 
-                                        && ((_SinkHelper.m_OnChangedDelegate.Equals(value) == true) 
-                                        && true))) {
+                                        && _SinkHelper.m_OnChangedDelegate.Equals(value))) {
                                 // The helper leaves the list before Unadvise is called. If
                                 // Unadvise throws, a later remove will not find this helper again.
                                 // The loop breaks right after a removal, so the shifted indexes
@@ -190,8 +189,7 @@ namespace CrystalReportsControllersLib {
                         do {
                             _SinkHelper = ((CrystalReportsControllersLib._ISCRPrintOutputControllerEvents_SinkHelper)(this.m_aEventSinkHelpers[_index]));
                             if (((_SinkHelper.m_OnChangingDelegate != null) 
-                                        && ((_SinkHelper.m_OnChangingDelegate.Equals(value) == true) 
-                                        && true))) {
+                                        && _SinkHelper.m_OnChangingDelegate.Equals(value))) {
                                 this.m_aEventSinkHelpers.RemoveAt(_index);
                                 this.m_ConnectionPoint.Unadvise(_SinkHelper.m_dwCookie);
                                 if ((_sinkCount > 1)) {

@@ -30,17 +30,17 @@ namespace CrystalReportsControllersLib
                 int Cookie;
                 // Advise comes before the delegate is stored. An event raised in between reaches
                 // this sink with its delegate still null, and the sink's null check skips it.
-                m_ConnectionPoint.Advise((object)helper, out Cookie);
+                m_ConnectionPoint.Advise(helper, out Cookie);
                 // Kept on the sink because Unadvise takes only this cookie.
                 helper.m_dwCookie = Cookie;
                 helper.m_OnChangedDelegate = handler;
                 // Reached only after Advise succeeded, so every listed sink has a live cookie.
-                m_aEventSinkHelpers.Add((object)helper);
+                m_aEventSinkHelpers.Add(helper);
             }
             finally
             {
                 if (lockTaken)
-                    System.Threading.Monitor.Exit((object)this);
+                    System.Threading.Monitor.Exit(this);
             }
         }
 
@@ -76,9 +76,9 @@ namespace CrystalReportsControllersLib
                                 // and both fields go to null; the next add calls Init again.
                                 if (count <= 1)
                                 {
-                                    Marshal.ReleaseComObject((object)m_ConnectionPoint);
-                                    m_ConnectionPoint = (IConnectionPoint)null;
-                                    m_aEventSinkHelpers = (ArrayList)null;
+                                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
                                 }
                                 // One match removed per call, undoing one add.
                                 break;
@@ -92,7 +92,7 @@ namespace CrystalReportsControllersLib
             finally
             {
                 if (lockTaken)
-                    System.Threading.Monitor.Exit((object)this);
+                    System.Threading.Monitor.Exit(this);
             }
         }
 
@@ -110,15 +110,15 @@ namespace CrystalReportsControllersLib
                     Init();
                 _ISCRReportDefController2Events_SinkHelper helper = new _ISCRReportDefController2Events_SinkHelper();
                 int Cookie;
-                m_ConnectionPoint.Advise((object)helper, out Cookie);
+                m_ConnectionPoint.Advise(helper, out Cookie);
                 helper.m_dwCookie = Cookie;
                 helper.m_OnAddedDelegate = handler;
-                m_aEventSinkHelpers.Add((object)helper);
+                m_aEventSinkHelpers.Add(helper);
             }
             finally
             {
                 if (lockTaken)
-                    System.Threading.Monitor.Exit((object)this);
+                    System.Threading.Monitor.Exit(this);
             }
         }
 
@@ -148,9 +148,9 @@ namespace CrystalReportsControllersLib
                                 m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if (count <= 1)
                                 {
-                                    Marshal.ReleaseComObject((object)m_ConnectionPoint);
-                                    m_ConnectionPoint = (IConnectionPoint)null;
-                                    m_aEventSinkHelpers = (ArrayList)null;
+                                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
                                 }
                                 break;
                             }
@@ -163,7 +163,7 @@ namespace CrystalReportsControllersLib
             finally
             {
                 if (lockTaken)
-                    System.Threading.Monitor.Exit((object)this);
+                    System.Threading.Monitor.Exit(this);
             }
         }
 
@@ -181,15 +181,15 @@ namespace CrystalReportsControllersLib
                     Init();
                 _ISCRReportDefController2Events_SinkHelper helper = new _ISCRReportDefController2Events_SinkHelper();
                 int Cookie;
-                m_ConnectionPoint.Advise((object)helper, out Cookie);
+                m_ConnectionPoint.Advise(helper, out Cookie);
                 helper.m_dwCookie = Cookie;
                 helper.m_OnRemovedDelegate = handler;
-                m_aEventSinkHelpers.Add((object)helper);
+                m_aEventSinkHelpers.Add(helper);
             }
             finally
             {
                 if (lockTaken)
-                    System.Threading.Monitor.Exit((object)this);
+                    System.Threading.Monitor.Exit(this);
             }
         }
 
@@ -218,9 +218,9 @@ namespace CrystalReportsControllersLib
                                 m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if (count <= 1)
                                 {
-                                    Marshal.ReleaseComObject((object)m_ConnectionPoint);
-                                    m_ConnectionPoint = (IConnectionPoint)null;
-                                    m_aEventSinkHelpers = (ArrayList)null;
+                                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
                                 }
                                 break;
                             }
@@ -233,7 +233,7 @@ namespace CrystalReportsControllersLib
             finally
             {
                 if (lockTaken)
-                    System.Threading.Monitor.Exit((object)this);
+                    System.Threading.Monitor.Exit(this);
             }
         }
 
@@ -253,15 +253,15 @@ namespace CrystalReportsControllersLib
                     Init();
                 _ISCRReportDefController2Events_SinkHelper helper = new _ISCRReportDefController2Events_SinkHelper();
                 int Cookie;
-                m_ConnectionPoint.Advise((object)helper, out Cookie);
+                m_ConnectionPoint.Advise(helper, out Cookie);
                 helper.m_dwCookie = Cookie;
                 helper.m_OnChangingDelegate = handler;
-                m_aEventSinkHelpers.Add((object)helper);
+                m_aEventSinkHelpers.Add(helper);
             }
             finally
             {
                 if (lockTaken)
-                    System.Threading.Monitor.Exit((object)this);
+                    System.Threading.Monitor.Exit(this);
             }
         }
 
@@ -290,9 +290,9 @@ namespace CrystalReportsControllersLib
                                 m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if (count <= 1)
                                 {
-                                    Marshal.ReleaseComObject((object)m_ConnectionPoint);
-                                    m_ConnectionPoint = (IConnectionPoint)null;
-                                    m_aEventSinkHelpers = (ArrayList)null;
+                                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
                                 }
                                 break;
                             }
@@ -305,7 +305,7 @@ namespace CrystalReportsControllersLib
             finally
             {
                 if (lockTaken)
-                    System.Threading.Monitor.Exit((object)this);
+                    System.Threading.Monitor.Exit(this);
             }
         }
 
@@ -324,15 +324,15 @@ namespace CrystalReportsControllersLib
                     Init();
                 _ISCRReportDefController2Events_SinkHelper helper = new _ISCRReportDefController2Events_SinkHelper();
                 int Cookie;
-                m_ConnectionPoint.Advise((object)helper, out Cookie);
+                m_ConnectionPoint.Advise(helper, out Cookie);
                 helper.m_dwCookie = Cookie;
                 helper.m_OnAddingDelegate = handler;
-                m_aEventSinkHelpers.Add((object)helper);
+                m_aEventSinkHelpers.Add(helper);
             }
             finally
             {
                 if (lockTaken)
-                    System.Threading.Monitor.Exit((object)this);
+                    System.Threading.Monitor.Exit(this);
             }
         }
 
@@ -361,9 +361,9 @@ namespace CrystalReportsControllersLib
                                 m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if (count <= 1)
                                 {
-                                    Marshal.ReleaseComObject((object)m_ConnectionPoint);
-                                    m_ConnectionPoint = (IConnectionPoint)null;
-                                    m_aEventSinkHelpers = (ArrayList)null;
+                                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
                                 }
                                 break;
                             }
@@ -376,7 +376,7 @@ namespace CrystalReportsControllersLib
             finally
             {
                 if (lockTaken)
-                    System.Threading.Monitor.Exit((object)this);
+                    System.Threading.Monitor.Exit(this);
             }
         }
 
@@ -395,15 +395,15 @@ namespace CrystalReportsControllersLib
                     Init();
                 _ISCRReportDefController2Events_SinkHelper helper = new _ISCRReportDefController2Events_SinkHelper();
                 int Cookie;
-                m_ConnectionPoint.Advise((object)helper, out Cookie);
+                m_ConnectionPoint.Advise(helper, out Cookie);
                 helper.m_dwCookie = Cookie;
                 helper.m_OnRemovingDelegate = handler;
-                m_aEventSinkHelpers.Add((object)helper);
+                m_aEventSinkHelpers.Add(helper);
             }
             finally
             {
                 if (lockTaken)
-                    System.Threading.Monitor.Exit((object)this);
+                    System.Threading.Monitor.Exit(this);
             }
         }
 
@@ -432,9 +432,9 @@ namespace CrystalReportsControllersLib
                                 m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if (count <= 1)
                                 {
-                                    Marshal.ReleaseComObject((object)m_ConnectionPoint);
-                                    m_ConnectionPoint = (IConnectionPoint)null;
-                                    m_aEventSinkHelpers = (ArrayList)null;
+                                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
                                 }
                                 break;
                             }
@@ -447,7 +447,7 @@ namespace CrystalReportsControllersLib
             finally
             {
                 if (lockTaken)
-                    System.Threading.Monitor.Exit((object)this);
+                    System.Threading.Monitor.Exit(this);
             }
         }
 
@@ -465,15 +465,15 @@ namespace CrystalReportsControllersLib
                     Init();
                 _ISCRReportDefController2Events_SinkHelper helper = new _ISCRReportDefController2Events_SinkHelper();
                 int Cookie;
-                m_ConnectionPoint.Advise((object)helper, out Cookie);
+                m_ConnectionPoint.Advise(helper, out Cookie);
                 helper.m_dwCookie = Cookie;
                 helper.m_OnBeginTransactionDelegate = handler;
-                m_aEventSinkHelpers.Add((object)helper);
+                m_aEventSinkHelpers.Add(helper);
             }
             finally
             {
                 if (lockTaken)
-                    System.Threading.Monitor.Exit((object)this);
+                    System.Threading.Monitor.Exit(this);
             }
         }
 
@@ -502,9 +502,9 @@ namespace CrystalReportsControllersLib
                                 m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if (count <= 1)
                                 {
-                                    Marshal.ReleaseComObject((object)m_ConnectionPoint);
-                                    m_ConnectionPoint = (IConnectionPoint)null;
-                                    m_aEventSinkHelpers = (ArrayList)null;
+                                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
                                 }
                                 break;
                             }
@@ -517,7 +517,7 @@ namespace CrystalReportsControllersLib
             finally
             {
                 if (lockTaken)
-                    System.Threading.Monitor.Exit((object)this);
+                    System.Threading.Monitor.Exit(this);
             }
         }
 
@@ -535,15 +535,15 @@ namespace CrystalReportsControllersLib
                     Init();
                 _ISCRReportDefController2Events_SinkHelper helper = new _ISCRReportDefController2Events_SinkHelper();
                 int Cookie;
-                m_ConnectionPoint.Advise((object)helper, out Cookie);
+                m_ConnectionPoint.Advise(helper, out Cookie);
                 helper.m_dwCookie = Cookie;
                 helper.m_OnEndTransactionDelegate = handler;
-                m_aEventSinkHelpers.Add((object)helper);
+                m_aEventSinkHelpers.Add(helper);
             }
             finally
             {
                 if (lockTaken)
-                    System.Threading.Monitor.Exit((object)this);
+                    System.Threading.Monitor.Exit(this);
             }
         }
 
@@ -572,9 +572,9 @@ namespace CrystalReportsControllersLib
                                 m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if (count <= 1)
                                 {
-                                    Marshal.ReleaseComObject((object)m_ConnectionPoint);
-                                    m_ConnectionPoint = (IConnectionPoint)null;
-                                    m_aEventSinkHelpers = (ArrayList)null;
+                                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
                                 }
                                 break;
                             }
@@ -587,7 +587,7 @@ namespace CrystalReportsControllersLib
             finally
             {
                 if (lockTaken)
-                    System.Threading.Monitor.Exit((object)this);
+                    System.Threading.Monitor.Exit(this);
             }
         }
 
@@ -598,25 +598,25 @@ namespace CrystalReportsControllersLib
         /// </summary>
         private void Init()
         {
-            IConnectionPoint ConnectionPoint = (IConnectionPoint)null;
+            IConnectionPoint ConnectionPoint = null;
             Guid guid = new Guid(new byte[16]
       {
-        (byte) 125,
-        (byte) 243,
-        (byte) 238,
-        (byte) 245,
-        (byte) 2,
-        (byte) 139,
-        (byte) 112,
-        (byte) 69,
-        (byte) 169,
-        (byte) 152,
-        (byte) 97,
-        (byte) 125,
-        (byte) 134,
-        (byte) 151,
-        (byte) 154,
-        (byte) 41
+        125,
+        243,
+        238,
+        245,
+        2,
+        139,
+        112,
+        69,
+        169,
+        152,
+        97,
+        125,
+        134,
+        151,
+        154,
+        41
       });
             // A failed lookup throws and leaves m_ConnectionPoint null, so the add fails and a
             // later add retries.
@@ -642,7 +642,7 @@ namespace CrystalReportsControllersLib
         public void Dispose()
         {
             this.Finalize();
-            GC.SuppressFinalize((object)this);
+            GC.SuppressFinalize(this);
         }
 
         private IConnectionPointContainer m_ConnectionPointContainer;

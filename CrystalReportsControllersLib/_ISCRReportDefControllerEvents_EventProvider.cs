@@ -30,19 +30,19 @@ namespace CrystalReportsControllersLib
                 int Cookie;
                 // If Advise throws, the sink is never added to the list and no cookie is kept, so
                 // this call leaves nothing behind to undo.
-                m_ConnectionPoint.Advise((object)helper, out Cookie);
+                m_ConnectionPoint.Advise(helper, out Cookie);
                 // Unadvise accepts only this cookie, so it has to stay with the sink for the
                 // matching remove.
                 helper.m_dwCookie = Cookie;
                 helper.m_OnChangedDelegate = handler;
                 // One list entry per successful Advise; remove relies on this to know when the
                 // last subscription is gone.
-                m_aEventSinkHelpers.Add((object)helper);
+                m_aEventSinkHelpers.Add(helper);
             }
             finally
             {
                 if (lockTaken)
-                    System.Threading.Monitor.Exit((object)this);
+                    System.Threading.Monitor.Exit(this);
             }
         }
 
@@ -81,9 +81,9 @@ namespace CrystalReportsControllersLib
                                 // again.
                                 if (count <= 1)
                                 {
-                                    Marshal.ReleaseComObject((object)m_ConnectionPoint);
-                                    m_ConnectionPoint = (IConnectionPoint)null;
-                                    m_aEventSinkHelpers = (ArrayList)null;
+                                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
                                 }
                                 // Only one sink is removed per call, undoing exactly one add.
                                 break;
@@ -97,7 +97,7 @@ namespace CrystalReportsControllersLib
             finally
             {
                 if (lockTaken)
-                    System.Threading.Monitor.Exit((object)this);
+                    System.Threading.Monitor.Exit(this);
             }
         }
 
@@ -115,15 +115,15 @@ namespace CrystalReportsControllersLib
                     Init();
                 _ISCRReportDefControllerEvents_SinkHelper helper = new _ISCRReportDefControllerEvents_SinkHelper();
                 int Cookie;
-                m_ConnectionPoint.Advise((object)helper, out Cookie);
+                m_ConnectionPoint.Advise(helper, out Cookie);
                 helper.m_dwCookie = Cookie;
                 helper.m_OnAddedDelegate = handler;
-                m_aEventSinkHelpers.Add((object)helper);
+                m_aEventSinkHelpers.Add(helper);
             }
             finally
             {
                 if (lockTaken)
-                    System.Threading.Monitor.Exit((object)this);
+                    System.Threading.Monitor.Exit(this);
             }
         }
 
@@ -153,9 +153,9 @@ namespace CrystalReportsControllersLib
                                 m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if (count <= 1)
                                 {
-                                    Marshal.ReleaseComObject((object)m_ConnectionPoint);
-                                    m_ConnectionPoint = (IConnectionPoint)null;
-                                    m_aEventSinkHelpers = (ArrayList)null;
+                                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
                                 }
                                 break;
                             }
@@ -168,7 +168,7 @@ namespace CrystalReportsControllersLib
             finally
             {
                 if (lockTaken)
-                    System.Threading.Monitor.Exit((object)this);
+                    System.Threading.Monitor.Exit(this);
             }
         }
 
@@ -186,15 +186,15 @@ namespace CrystalReportsControllersLib
                     Init();
                 _ISCRReportDefControllerEvents_SinkHelper helper = new _ISCRReportDefControllerEvents_SinkHelper();
                 int Cookie;
-                m_ConnectionPoint.Advise((object)helper, out Cookie);
+                m_ConnectionPoint.Advise(helper, out Cookie);
                 helper.m_dwCookie = Cookie;
                 helper.m_OnRemovedDelegate = handler;
-                m_aEventSinkHelpers.Add((object)helper);
+                m_aEventSinkHelpers.Add(helper);
             }
             finally
             {
                 if (lockTaken)
-                    System.Threading.Monitor.Exit((object)this);
+                    System.Threading.Monitor.Exit(this);
             }
         }
 
@@ -223,9 +223,9 @@ namespace CrystalReportsControllersLib
                                 m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if (count <= 1)
                                 {
-                                    Marshal.ReleaseComObject((object)m_ConnectionPoint);
-                                    m_ConnectionPoint = (IConnectionPoint)null;
-                                    m_aEventSinkHelpers = (ArrayList)null;
+                                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
                                 }
                                 break;
                             }
@@ -238,7 +238,7 @@ namespace CrystalReportsControllersLib
             finally
             {
                 if (lockTaken)
-                    System.Threading.Monitor.Exit((object)this);
+                    System.Threading.Monitor.Exit(this);
             }
         }
 
@@ -256,15 +256,15 @@ namespace CrystalReportsControllersLib
                     Init();
                 _ISCRReportDefControllerEvents_SinkHelper helper = new _ISCRReportDefControllerEvents_SinkHelper();
                 int Cookie;
-                m_ConnectionPoint.Advise((object)helper, out Cookie);
+                m_ConnectionPoint.Advise(helper, out Cookie);
                 helper.m_dwCookie = Cookie;
                 helper.m_OnObjectBoundChangedDelegate = handler;
-                m_aEventSinkHelpers.Add((object)helper);
+                m_aEventSinkHelpers.Add(helper);
             }
             finally
             {
                 if (lockTaken)
-                    System.Threading.Monitor.Exit((object)this);
+                    System.Threading.Monitor.Exit(this);
             }
         }
 
@@ -293,9 +293,9 @@ namespace CrystalReportsControllersLib
                                 m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if (count <= 1)
                                 {
-                                    Marshal.ReleaseComObject((object)m_ConnectionPoint);
-                                    m_ConnectionPoint = (IConnectionPoint)null;
-                                    m_aEventSinkHelpers = (ArrayList)null;
+                                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
                                 }
                                 break;
                             }
@@ -308,7 +308,7 @@ namespace CrystalReportsControllersLib
             finally
             {
                 if (lockTaken)
-                    System.Threading.Monitor.Exit((object)this);
+                    System.Threading.Monitor.Exit(this);
             }
         }
 
@@ -318,8 +318,8 @@ namespace CrystalReportsControllersLib
         /// </summary>
         private void Init()
         {
-            IConnectionPoint ConnectionPoint = (IConnectionPoint)null;
-            Guid guid = new Guid(new byte[16] { (byte)107, (byte)146, (byte)42, (byte)123, (byte)230, (byte)183, (byte)211, (byte)17, (byte)157, (byte)207, (byte)0, (byte)144, (byte)39, (byte)65, (byte)238, (byte)128 });
+            IConnectionPoint ConnectionPoint = null;
+            Guid guid = new Guid(new byte[16] { 107, 146, 42, 123, 230, 183, 211, 17, 157, 207, 0, 144, 39, 65, 238, 128 });
             // FindConnectionPoint reports failure by throwing, which leaves m_ConnectionPoint null
             // so a later add tries again.
             m_ConnectionPointContainer.FindConnectionPoint(ref guid, out ConnectionPoint);
@@ -344,7 +344,7 @@ namespace CrystalReportsControllersLib
         public void Dispose()
         {
             this.Finalize();
-            GC.SuppressFinalize((object)this);
+            GC.SuppressFinalize(this);
         }
 
         private IConnectionPointContainer m_ConnectionPointContainer;

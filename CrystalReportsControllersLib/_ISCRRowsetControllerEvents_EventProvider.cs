@@ -86,8 +86,7 @@ namespace CrystalReportsControllersLib {
                         do {
                             _SinkHelper = ((CrystalReportsControllersLib._ISCRRowsetControllerEvents_SinkHelper)(this.m_aEventSinkHelpers[_index]));
                             if (((_SinkHelper.m_OnRowsetChangedDelegate != null) 
-                                        && ((_SinkHelper.m_OnRowsetChangedDelegate.Equals(value) == true) 
-                                        && true))) {
+                                        && _SinkHelper.m_OnRowsetChangedDelegate.Equals(value))) {
                                 // The helper leaves the list before Unadvise, and the loop breaks
                                 // at once, so the shifted indexes are never read.
                                 this.m_aEventSinkHelpers.RemoveAt(_index);
@@ -154,8 +153,7 @@ namespace CrystalReportsControllersLib {
                         do {
                             _SinkHelper = ((CrystalReportsControllersLib._ISCRRowsetControllerEvents_SinkHelper)(this.m_aEventSinkHelpers[_index]));
                             if (((_SinkHelper.m_OnRowsetBatchChangedDelegate != null) 
-                                        && ((_SinkHelper.m_OnRowsetBatchChangedDelegate.Equals(value) == true) 
-                                        && true))) {
+                                        && _SinkHelper.m_OnRowsetBatchChangedDelegate.Equals(value))) {
                                 this.m_aEventSinkHelpers.RemoveAt(_index);
                                 this.m_ConnectionPoint.Unadvise(_SinkHelper.m_dwCookie);
                                 if ((_sinkCount > 1)) {
@@ -216,8 +214,7 @@ namespace CrystalReportsControllersLib {
                         do {
                             _SinkHelper = ((CrystalReportsControllersLib._ISCRRowsetControllerEvents_SinkHelper)(this.m_aEventSinkHelpers[_index]));
                             if (((_SinkHelper.m_OnTotallerChangedDelegate != null) 
-                                        && ((_SinkHelper.m_OnTotallerChangedDelegate.Equals(value) == true) 
-                                        && true))) {
+                                        && _SinkHelper.m_OnTotallerChangedDelegate.Equals(value))) {
                                 this.m_aEventSinkHelpers.RemoveAt(_index);
                                 this.m_ConnectionPoint.Unadvise(_SinkHelper.m_dwCookie);
                                 if ((_sinkCount > 1)) {
@@ -278,8 +275,7 @@ namespace CrystalReportsControllersLib {
                         do {
                             _SinkHelper = ((CrystalReportsControllersLib._ISCRRowsetControllerEvents_SinkHelper)(this.m_aEventSinkHelpers[_index]));
                             if (((_SinkHelper.m_OnCacheStatusChangedDelegate != null) 
-                                        && ((_SinkHelper.m_OnCacheStatusChangedDelegate.Equals(value) == true) 
-                                        && true))) {
+                                        && _SinkHelper.m_OnCacheStatusChangedDelegate.Equals(value))) {
                                 this.m_aEventSinkHelpers.RemoveAt(_index);
                                 this.m_ConnectionPoint.Unadvise(_SinkHelper.m_dwCookie);
                                 if ((_sinkCount > 1)) {
@@ -340,8 +336,7 @@ namespace CrystalReportsControllersLib {
                         do {
                             _SinkHelper = ((CrystalReportsControllersLib._ISCRRowsetControllerEvents_SinkHelper)(this.m_aEventSinkHelpers[_index]));
                             if (((_SinkHelper.m_OnBrowseValuesChangedDelegate != null) 
-                                        && ((_SinkHelper.m_OnBrowseValuesChangedDelegate.Equals(value) == true) 
-                                        && true))) {
+                                        && _SinkHelper.m_OnBrowseValuesChangedDelegate.Equals(value))) {
                                 this.m_aEventSinkHelpers.RemoveAt(_index);
                                 this.m_ConnectionPoint.Unadvise(_SinkHelper.m_dwCookie);
                                 if ((_sinkCount > 1)) {
@@ -402,8 +397,7 @@ namespace CrystalReportsControllersLib {
                         do {
                             _SinkHelper = ((CrystalReportsControllersLib._ISCRRowsetControllerEvents_SinkHelper)(this.m_aEventSinkHelpers[_index]));
                             if (((_SinkHelper.m_OnSearchResultChangedDelegate != null) 
-                                        && ((_SinkHelper.m_OnSearchResultChangedDelegate.Equals(value) == true) 
-                                        && true))) {
+                                        && _SinkHelper.m_OnSearchResultChangedDelegate.Equals(value))) {
                                 this.m_aEventSinkHelpers.RemoveAt(_index);
                                 this.m_ConnectionPoint.Unadvise(_SinkHelper.m_dwCookie);
                                 if ((_sinkCount > 1)) {
@@ -464,8 +458,7 @@ namespace CrystalReportsControllersLib {
                         do {
                             _SinkHelper = ((CrystalReportsControllersLib._ISCRRowsetControllerEvents_SinkHelper)(this.m_aEventSinkHelpers[_index]));
                             if (((_SinkHelper.m_OnCacheStatusChangingDelegate != null) 
-                                        && ((_SinkHelper.m_OnCacheStatusChangingDelegate.Equals(value) == true) 
-                                        && true))) {
+                                        && _SinkHelper.m_OnCacheStatusChangingDelegate.Equals(value))) {
                                 this.m_aEventSinkHelpers.RemoveAt(_index);
                                 this.m_ConnectionPoint.Unadvise(_SinkHelper.m_dwCookie);
                                 if ((_sinkCount > 1)) {
