@@ -71,7 +71,7 @@ namespace CrystalReportsControllersLib
         /// Removes the first helper whose OnChanged delegate equals the argument. If no helper
         /// matches, or nothing was ever added, the call does nothing.
         /// </summary>
-        public void remove_OnChanged(_ISCRDataDefControllerEvents_OnChangedEventHandler newDelegate)
+        public void remove_OnChanged(_ISCRDataDefControllerEvents_OnChangedEventHandler oldDelegate)
         {
             lock(this)
             {
@@ -87,7 +87,7 @@ namespace CrystalReportsControllersLib
                         // Delegate equality compares target and method. A new delegate for the
                         // same method on the same instance therefore matches the one that was
                         // added.
-                        if (iterSinkHelper.m_OnChangedDelegate != null && iterSinkHelper.m_OnChangedDelegate.Equals(newDelegate))
+                        if (iterSinkHelper.m_OnChangedDelegate != null && iterSinkHelper.m_OnChangedDelegate.Equals(oldDelegate))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(iterSinkHelper.m_dwCookie);
@@ -136,7 +136,7 @@ namespace CrystalReportsControllersLib
         /// Same pattern as remove_OnChanged. It matches on m_OnAddedDelegate only, so a handler of
         /// another event type is never removed here.
         /// </summary>
-        public void remove_OnAdded(_ISCRDataDefControllerEvents_OnAddedEventHandler newDelegate)
+        public void remove_OnAdded(_ISCRDataDefControllerEvents_OnAddedEventHandler oldDelegate)
         {
             lock(this)
             {
@@ -146,7 +146,7 @@ namespace CrystalReportsControllersLib
                     for(int i = 0; i < iElements; i++)
                     {
                         _ISCRDataDefControllerEvents_SinkHelper iterSinkHelper = (_ISCRDataDefControllerEvents_SinkHelper)m_aEventSinkHelpers[i];
-                        if (iterSinkHelper.m_OnAddedDelegate != null && iterSinkHelper.m_OnAddedDelegate.Equals(newDelegate))
+                        if (iterSinkHelper.m_OnAddedDelegate != null && iterSinkHelper.m_OnAddedDelegate.Equals(oldDelegate))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(iterSinkHelper.m_dwCookie);
@@ -184,7 +184,7 @@ namespace CrystalReportsControllersLib
         /// <summary>
         /// Same pattern as remove_OnChanged, matching on m_OnRemovedDelegate only.
         /// </summary>
-        public void remove_OnRemoved(_ISCRDataDefControllerEvents_OnRemovedEventHandler newDelegate)
+        public void remove_OnRemoved(_ISCRDataDefControllerEvents_OnRemovedEventHandler oldDelegate)
         {
             lock(this)
             {
@@ -194,7 +194,7 @@ namespace CrystalReportsControllersLib
                     for(int i = 0; i < iElements; i++)
                     {
                         _ISCRDataDefControllerEvents_SinkHelper iterSinkHelper = (_ISCRDataDefControllerEvents_SinkHelper)m_aEventSinkHelpers[i];
-                        if (iterSinkHelper.m_OnRemovedDelegate != null && iterSinkHelper.m_OnRemovedDelegate.Equals(newDelegate))
+                        if (iterSinkHelper.m_OnRemovedDelegate != null && iterSinkHelper.m_OnRemovedDelegate.Equals(oldDelegate))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(iterSinkHelper.m_dwCookie);
@@ -232,7 +232,7 @@ namespace CrystalReportsControllersLib
         /// <summary>
         /// Same pattern as remove_OnChanged, matching on m_OnMovedDelegate only.
         /// </summary>
-        public void remove_OnMoved(_ISCRDataDefControllerEvents_OnMovedEventHandler newDelegate)
+        public void remove_OnMoved(_ISCRDataDefControllerEvents_OnMovedEventHandler oldDelegate)
         {
             lock(this)
             {
@@ -242,7 +242,7 @@ namespace CrystalReportsControllersLib
                     for(int i = 0; i < iElements; i++)
                     {
                         _ISCRDataDefControllerEvents_SinkHelper iterSinkHelper = (_ISCRDataDefControllerEvents_SinkHelper)m_aEventSinkHelpers[i];
-                        if (iterSinkHelper.m_OnMovedDelegate != null && iterSinkHelper.m_OnMovedDelegate.Equals(newDelegate))
+                        if (iterSinkHelper.m_OnMovedDelegate != null && iterSinkHelper.m_OnMovedDelegate.Equals(oldDelegate))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(iterSinkHelper.m_dwCookie);
@@ -280,7 +280,7 @@ namespace CrystalReportsControllersLib
         /// <summary>
         /// Same pattern as remove_OnChanged, matching on m_OnChangingDelegate only.
         /// </summary>
-        public void remove_OnChanging(_ISCRDataDefControllerEvents_OnChangingEventHandler newDelegate)
+        public void remove_OnChanging(_ISCRDataDefControllerEvents_OnChangingEventHandler oldDelegate)
         {
             lock(this)
             {
@@ -290,7 +290,7 @@ namespace CrystalReportsControllersLib
                     for(int i = 0; i < iElements; i++)
                     {
                         _ISCRDataDefControllerEvents_SinkHelper iterSinkHelper = (_ISCRDataDefControllerEvents_SinkHelper)m_aEventSinkHelpers[i];
-                        if (iterSinkHelper.m_OnChangingDelegate != null && iterSinkHelper.m_OnChangingDelegate.Equals(newDelegate))
+                        if (iterSinkHelper.m_OnChangingDelegate != null && iterSinkHelper.m_OnChangingDelegate.Equals(oldDelegate))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(iterSinkHelper.m_dwCookie);
@@ -328,7 +328,7 @@ namespace CrystalReportsControllersLib
         /// <summary>
         /// Same pattern as remove_OnChanged, matching on m_OnAddingDelegate only.
         /// </summary>
-        public void remove_OnAdding(_ISCRDataDefControllerEvents_OnAddingEventHandler newDelegate)
+        public void remove_OnAdding(_ISCRDataDefControllerEvents_OnAddingEventHandler oldDelegate)
         {
             lock(this)
             {
@@ -338,7 +338,7 @@ namespace CrystalReportsControllersLib
                     for(int i = 0; i < iElements; i++)
                     {
                         _ISCRDataDefControllerEvents_SinkHelper iterSinkHelper = (_ISCRDataDefControllerEvents_SinkHelper)m_aEventSinkHelpers[i];
-                        if (iterSinkHelper.m_OnAddingDelegate != null && iterSinkHelper.m_OnAddingDelegate.Equals(newDelegate))
+                        if (iterSinkHelper.m_OnAddingDelegate != null && iterSinkHelper.m_OnAddingDelegate.Equals(oldDelegate))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(iterSinkHelper.m_dwCookie);
@@ -376,7 +376,7 @@ namespace CrystalReportsControllersLib
         /// <summary>
         /// Same pattern as remove_OnChanged, matching on m_OnRemovingDelegate only.
         /// </summary>
-        public void remove_OnRemoving(_ISCRDataDefControllerEvents_OnRemovingEventHandler newDelegate)
+        public void remove_OnRemoving(_ISCRDataDefControllerEvents_OnRemovingEventHandler oldDelegate)
         {
             lock(this)
             {
@@ -386,7 +386,7 @@ namespace CrystalReportsControllersLib
                     for(int i = 0; i < iElements; i++)
                     {
                         _ISCRDataDefControllerEvents_SinkHelper iterSinkHelper = (_ISCRDataDefControllerEvents_SinkHelper)m_aEventSinkHelpers[i];
-                        if (iterSinkHelper.m_OnRemovingDelegate != null && iterSinkHelper.m_OnRemovingDelegate.Equals(newDelegate))
+                        if (iterSinkHelper.m_OnRemovingDelegate != null && iterSinkHelper.m_OnRemovingDelegate.Equals(oldDelegate))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(iterSinkHelper.m_dwCookie);
@@ -424,7 +424,7 @@ namespace CrystalReportsControllersLib
         /// <summary>
         /// Same pattern as remove_OnChanged, matching on m_OnMovingDelegate only.
         /// </summary>
-        public void remove_OnMoving(_ISCRDataDefControllerEvents_OnMovingEventHandler newDelegate)
+        public void remove_OnMoving(_ISCRDataDefControllerEvents_OnMovingEventHandler oldDelegate)
         {
             lock(this)
             {
@@ -434,7 +434,7 @@ namespace CrystalReportsControllersLib
                     for(int i = 0; i < iElements; i++)
                     {
                         _ISCRDataDefControllerEvents_SinkHelper iterSinkHelper = (_ISCRDataDefControllerEvents_SinkHelper)m_aEventSinkHelpers[i];
-                        if (iterSinkHelper.m_OnMovingDelegate != null && iterSinkHelper.m_OnMovingDelegate.Equals(newDelegate))
+                        if (iterSinkHelper.m_OnMovingDelegate != null && iterSinkHelper.m_OnMovingDelegate.Equals(oldDelegate))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(iterSinkHelper.m_dwCookie);
@@ -472,7 +472,7 @@ namespace CrystalReportsControllersLib
         /// <summary>
         /// Same pattern as remove_OnChanged, matching on m_OnBeginTransactionDelegate only.
         /// </summary>
-        public void remove_OnBeginTransaction(_ISCRDataDefControllerEvents_OnBeginTransactionEventHandler newDelegate)
+        public void remove_OnBeginTransaction(_ISCRDataDefControllerEvents_OnBeginTransactionEventHandler oldDelegate)
         {
             lock(this)
             {
@@ -482,7 +482,7 @@ namespace CrystalReportsControllersLib
                     for(int i = 0; i < iElements; i++)
                     {
                         _ISCRDataDefControllerEvents_SinkHelper iterSinkHelper = (_ISCRDataDefControllerEvents_SinkHelper)m_aEventSinkHelpers[i];
-                        if (iterSinkHelper.m_OnBeginTransactionDelegate != null && iterSinkHelper.m_OnBeginTransactionDelegate.Equals(newDelegate))
+                        if (iterSinkHelper.m_OnBeginTransactionDelegate != null && iterSinkHelper.m_OnBeginTransactionDelegate.Equals(oldDelegate))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(iterSinkHelper.m_dwCookie);
@@ -520,7 +520,7 @@ namespace CrystalReportsControllersLib
         /// <summary>
         /// Same pattern as remove_OnChanged, matching on m_OnEndTransactionDelegate only.
         /// </summary>
-        public void remove_OnEndTransaction(_ISCRDataDefControllerEvents_OnEndTransactionEventHandler newDelegate)
+        public void remove_OnEndTransaction(_ISCRDataDefControllerEvents_OnEndTransactionEventHandler oldDelegate)
         {
             lock(this)
             {
@@ -530,7 +530,7 @@ namespace CrystalReportsControllersLib
                     for(int i = 0; i < iElements; i++)
                     {
                         _ISCRDataDefControllerEvents_SinkHelper iterSinkHelper = (_ISCRDataDefControllerEvents_SinkHelper)m_aEventSinkHelpers[i];
-                        if (iterSinkHelper.m_OnEndTransactionDelegate != null && iterSinkHelper.m_OnEndTransactionDelegate.Equals(newDelegate))
+                        if (iterSinkHelper.m_OnEndTransactionDelegate != null && iterSinkHelper.m_OnEndTransactionDelegate.Equals(oldDelegate))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(iterSinkHelper.m_dwCookie);
