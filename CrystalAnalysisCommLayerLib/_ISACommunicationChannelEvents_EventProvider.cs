@@ -60,7 +60,6 @@ namespace CrystalAnalysisCommLayerLib
             m_ConnectionPointContainer.FindConnectionPoint(ref iid, out connectionPoint);
             m_ConnectionPoint = connectionPoint;
             m_aEventSinkHelpers = new ArrayList();
-            return;
         }
 
         /// <summary>
@@ -659,7 +658,6 @@ namespace CrystalAnalysisCommLayerLib
         public _ISACommunicationChannelEvents_EventProvider(object connectionPointContainer)
         {
             m_ConnectionPointContainer = (IConnectionPointContainer)connectionPointContainer;
-            return;
         }
 
         /// <summary>
@@ -670,7 +668,6 @@ namespace CrystalAnalysisCommLayerLib
         {
             GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
-            return;
         }
     }
 }

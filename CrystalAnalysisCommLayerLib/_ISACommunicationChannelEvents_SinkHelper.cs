@@ -40,9 +40,7 @@ namespace CrystalAnalysisCommLayerLib
             if (m_OnStartingDelegate != null)
             {
                 m_OnStartingDelegate(channel);
-                return;
             }
-            return;
         }
 
         public void OnStarted(CrystalAnalysisCommLayerLib.ISACommunicationChannel channel)
@@ -50,9 +48,7 @@ namespace CrystalAnalysisCommLayerLib
             if (m_OnStartedDelegate != null)
             {
                 m_OnStartedDelegate(channel);
-                return;
             }
-            return;
         }
 
         public void OnStopping(CrystalAnalysisCommLayerLib.ISACommunicationChannel channel)
@@ -60,9 +56,7 @@ namespace CrystalAnalysisCommLayerLib
             if (m_OnStoppingDelegate != null)
             {
                 m_OnStoppingDelegate(channel);
-                return;
             }
-            return;
         }
 
         public void OnStopped(CrystalAnalysisCommLayerLib.ISACommunicationChannel channel)
@@ -70,9 +64,7 @@ namespace CrystalAnalysisCommLayerLib
             if (m_OnStoppedDelegate != null)
             {
                 m_OnStoppedDelegate(channel);
-                return;
             }
-            return;
         }
 
         public void OnAborting(CrystalAnalysisCommLayerLib.ISACommunicationChannel channel)
@@ -80,9 +72,7 @@ namespace CrystalAnalysisCommLayerLib
             if (m_OnAbortingDelegate != null)
             {
                 m_OnAbortingDelegate(channel);
-                return;
             }
-            return;
         }
 
         public void OnAborted(CrystalAnalysisCommLayerLib.ISACommunicationChannel channel)
@@ -90,9 +80,7 @@ namespace CrystalAnalysisCommLayerLib
             if (m_OnAbortedDelegate != null)
             {
                 m_OnAbortedDelegate(channel);
-                return;
             }
-            return;
         }
 
         public void OnSendingRequest(CrystalAnalysisCommLayerLib.ISACommunicationChannel channel, int requestId)
@@ -100,9 +88,7 @@ namespace CrystalAnalysisCommLayerLib
             if (m_OnSendingRequestDelegate != null)
             {
                 m_OnSendingRequestDelegate(channel, requestId);
-                return;
             }
-            return;
         }
 
         /// <summary>
@@ -114,9 +100,7 @@ namespace CrystalAnalysisCommLayerLib
             if (m_OnSentRequestDelegate != null)
             {
                 m_OnSentRequestDelegate(channel, requestId, resultInfo);
-                return;
             }
-            return;
         }
 
         /// <summary>
@@ -134,7 +118,6 @@ namespace CrystalAnalysisCommLayerLib
             m_OnAbortedDelegate = null;
             m_OnSendingRequestDelegate = null;
             m_OnSentRequestDelegate = null;
-            return;
         }
     }
 }

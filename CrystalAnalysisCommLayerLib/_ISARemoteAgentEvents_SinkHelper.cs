@@ -37,9 +37,7 @@ namespace CrystalAnalysisCommLayerLib
             if (m_OnRollbackStartingDelegate != null)
             {
                 m_OnRollbackStartingDelegate();
-                return;
             }
-            return;
         }
 
         /// <summary>
@@ -50,9 +48,7 @@ namespace CrystalAnalysisCommLayerLib
             if (m_OnRollbackEndedDelegate != null)
             {
                 m_OnRollbackEndedDelegate(resultInfo);
-                return;
             }
-            return;
         }
 
         public void OnActionsFlushing()
@@ -60,9 +56,7 @@ namespace CrystalAnalysisCommLayerLib
             if (m_OnActionsFlushingDelegate != null)
             {
                 m_OnActionsFlushingDelegate();
-                return;
             }
-            return;
         }
 
         public void OnActionsFlushed(ISAResultInfo resultInfo)
@@ -70,9 +64,7 @@ namespace CrystalAnalysisCommLayerLib
             if (m_OnActionsFlushedDelegate != null)
             {
                 m_OnActionsFlushedDelegate(resultInfo);
-                return;
             }
-            return;
         }
 
         /// <summary>
@@ -83,9 +75,7 @@ namespace CrystalAnalysisCommLayerLib
             if (m_OnTransactionBeginningDelegate != null)
             {
                 m_OnTransactionBeginningDelegate(transactionId);
-                return;
             }
-            return;
         }
 
         public void OnTransactionEnded(int transactionId)
@@ -93,9 +83,7 @@ namespace CrystalAnalysisCommLayerLib
             if (m_OnTransactionEndedDelegate != null)
             {
                 m_OnTransactionEndedDelegate(transactionId);
-                return;
             }
-            return;
         }
 
         /// <summary>
@@ -111,7 +99,6 @@ namespace CrystalAnalysisCommLayerLib
             m_OnActionsFlushedDelegate = null;
             m_OnTransactionBeginningDelegate = null;
             m_OnTransactionEndedDelegate = null;
-            return;
         }
     }
 }

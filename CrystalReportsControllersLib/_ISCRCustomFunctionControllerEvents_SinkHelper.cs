@@ -27,11 +27,6 @@ namespace CrystalReportsControllersLib
             if (m_OnChangedDelegate != null)
             {
                 m_OnChangedDelegate(Reserved, Index, ObjectChanged);
-                return ;
-            }
-            else
-            {
-                return ;
             }
         }
 
@@ -44,11 +39,6 @@ namespace CrystalReportsControllersLib
             if (m_OnChangingDelegate != null)
             {
                 m_OnChangingDelegate(Reserved, Index, ObjectToChange, out ErrorCode, out ErrorInfo);
-                return ;
-            }
-            else
-            {
-                return ;
             }
         }
 

@@ -160,8 +160,6 @@ namespace CrystalReportsControllersLib
                         }
                     }
                 }
-
-                return ;
             }
         }
 
@@ -239,8 +237,6 @@ namespace CrystalReportsControllersLib
                         }
                     }
                 }
-
-                return ;
             }
         }
 
@@ -315,8 +311,6 @@ namespace CrystalReportsControllersLib
                         }
                     }
                 }
-
-                return ;
             }
         }
 
@@ -392,8 +386,6 @@ namespace CrystalReportsControllersLib
                         }
                     }
                 }
-
-                return ;
             }
         }
 
@@ -468,8 +460,6 @@ namespace CrystalReportsControllersLib
                         }
                     }
                 }
-
-                return ;
             }
         }
 
@@ -544,8 +534,6 @@ namespace CrystalReportsControllersLib
                         }
                     }
                 }
-
-                return ;
             }
         }
 
@@ -620,8 +608,6 @@ namespace CrystalReportsControllersLib
                         }
                     }
                 }
-
-                return ;
             }
         }
 
@@ -696,8 +682,6 @@ namespace CrystalReportsControllersLib
                         }
                     }
                 }
-
-                return ;
             }
         }
 
@@ -772,8 +756,6 @@ namespace CrystalReportsControllersLib
                         }
                     }
                 }
-
-                return ;
             }
         }
 
@@ -849,8 +831,6 @@ namespace CrystalReportsControllersLib
                         }
                     }
                 }
-
-                return ;
             }
         }
 
@@ -925,8 +905,6 @@ namespace CrystalReportsControllersLib
                         }
                     }
                 }
-
-                return ;
             }
         }
 

@@ -62,11 +62,6 @@ namespace CrystalReportsControllersLib
             if (m_OnChangedDelegate != null)
             {
                 m_OnChangedDelegate(DatabaseType, Index, ObjectChanged);
-                return ;
-            }
-            else
-            {
-                return ;
             }
         }
 
@@ -75,11 +70,6 @@ namespace CrystalReportsControllersLib
             if (m_OnAddedDelegate != null)
             {
                 m_OnAddedDelegate(DatabaseType, Index, ObjectAdded);
-                return ;
-            }
-            else
-            {
-                return ;
             }
         }
 
@@ -88,11 +78,6 @@ namespace CrystalReportsControllersLib
             if (m_OnRemovedDelegate != null)
             {
                 m_OnRemovedDelegate(DatabaseType, Index, ObjectRemoved);
-                return ;
-            }
-            else
-            {
-                return ;
             }
         }
 
@@ -106,11 +91,6 @@ namespace CrystalReportsControllersLib
             if (m_OnChangingDelegate != null)
             {
                 m_OnChangingDelegate(DatabaseType, Index, ObjectToChange, out ErrorCode, out ErrorInfo);
-                return ;
-            }
-            else
-            {
-                return ;
             }
         }
 
@@ -119,11 +99,6 @@ namespace CrystalReportsControllersLib
             if (m_OnAddingDelegate != null)
             {
                 m_OnAddingDelegate(DatabaseType, Index, ObjectToAdd, out ErrorCode, out ErrorInfo);
-                return ;
-            }
-            else
-            {
-                return ;
             }
         }
 
@@ -132,11 +107,6 @@ namespace CrystalReportsControllersLib
             if (m_OnRemovingDelegate != null)
             {
                 m_OnRemovingDelegate(DatabaseType, Index, ObjectToRemove, out ErrorCode, out ErrorInfo);
-                return ;
-            }
-            else
-            {
-                return ;
             }
         }
 
@@ -145,11 +115,6 @@ namespace CrystalReportsControllersLib
             if (m_OnBeginTransactionDelegate != null)
             {
                 m_OnBeginTransactionDelegate();
-                return ;
-            }
-            else
-            {
-                return ;
             }
         }
 
@@ -158,11 +123,6 @@ namespace CrystalReportsControllersLib
             if (m_OnEndTransactionDelegate != null)
             {
                 m_OnEndTransactionDelegate();
-                return ;
-            }
-            else
-            {
-                return ;
             }
         }
 
@@ -171,11 +131,6 @@ namespace CrystalReportsControllersLib
             if (m_OnAliasChangedDelegate != null)
             {
                 m_OnAliasChangedDelegate(DatabaseType, Index, ObjectChanged, OldAlias, NewAlias);
-                return ;
-            }
-            else
-            {
-                return ;
             }
         }
 
@@ -189,11 +144,6 @@ namespace CrystalReportsControllersLib
             if (m_OnDataSourceChangingDelegate != null)
             {
                 m_OnDataSourceChangingDelegate(OldTableAlias, NewTableAlias, DataSource, out ErrorCode, out ErrorInfo);
-                return ;
-            }
-            else
-            {
-                return ;
             }
         }
 
@@ -202,11 +152,6 @@ namespace CrystalReportsControllersLib
             if (m_OnDataSourceChangedDelegate != null)
             {
                 m_OnDataSourceChangedDelegate(OldTableAlias, NewTableAlias, DataSource);
-                return ;
-            }
-            else
-            {
-                return ;
             }
         }
 

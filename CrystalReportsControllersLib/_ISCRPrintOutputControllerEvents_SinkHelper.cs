@@ -26,7 +26,6 @@ namespace CrystalReportsControllersLib {
             // forwards the call. The others, and a helper still inside add, do nothing.
             if ((m_OnChangedDelegate != null)) {
                 m_OnChangedDelegate(ObjectChanged);
-                return;
             }
         }
         
@@ -37,7 +36,6 @@ namespace CrystalReportsControllersLib {
                 // event source.
                 // With no OnChanging handler, both go back unchanged.
                 m_OnChangingDelegate(ObjectToChange, out ErrorCode, out ErrorInfo);
-                return;
             }
         }
         

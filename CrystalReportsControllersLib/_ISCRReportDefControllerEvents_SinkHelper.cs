@@ -32,14 +32,12 @@ namespace CrystalReportsControllersLib
 		{
 			if(m_OnChangedDelegate != null)
 				m_OnChangedDelegate( aEnumReportDefType, aReportDefObject);
-			return;
 		}
 
 		public void OnAdded(CaReportDefTypeEnum aReportDefType, Object aReportDefObject)
 		{
 			if(m_OnAddedDelegate != null)
 				m_OnAddedDelegate( aReportDefType, aReportDefObject);
-			return;
 		}
 
 		/// <summary>
@@ -49,7 +47,6 @@ namespace CrystalReportsControllersLib
 		{
 			if(m_OnRemovedDelegate != null)
 				m_OnRemovedDelegate( aEnumReportDefType, aReportDefObject, bIsChildParentRemove);
-			return;
 		}
 
 		/// <summary>
@@ -59,7 +56,6 @@ namespace CrystalReportsControllersLib
 		{
 			if(m_OnObjectBoundChangedDelegate != null)
 				m_OnObjectBoundChangedDelegate( aEnumReportDefType, aReportDefObject, iLeft, iTop, iWidth, iHeight);
-			return;
 		}
 
 		/// <summary>

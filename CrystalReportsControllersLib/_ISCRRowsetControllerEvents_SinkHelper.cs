@@ -30,49 +30,42 @@ namespace CrystalReportsControllersLib {
             // belongs to another event and ignores the call.
             if ((m_OnRowsetChangedDelegate != null)) {
                 m_OnRowsetChangedDelegate(ChangeType, GroupPath, Rowset);
-                return;
             }
         }
 
         public void OnRowsetBatchChanged(CrystalReportsControllersLib.CrRowsetBatchChangedEnum ChangeType, CrystalReportsDataDefModelLib.Rowset Rowset, int BatchSize) {
             if ((m_OnRowsetBatchChangedDelegate != null)) {
                 m_OnRowsetBatchChangedDelegate(ChangeType, Rowset, BatchSize);
-                return;
             }
         }
 
         public void OnTotallerChanged(CrystalReportsControllersLib.CrTotallerChangedEnum ChangeType, CrystalReportsDataDefModelLib.TotallerNode TotallerNode) {
             if ((m_OnTotallerChangedDelegate != null)) {
                 m_OnTotallerChangedDelegate(ChangeType, TotallerNode);
-                return;
             }
         }
 
         public void OnCacheStatusChanged(CrystalReportsControllersLib.CrCacheStatusChangedEnum ChangeType, CrystalReportsDataDefModelLib.ISCRGroupPath GroupPath) {
             if ((m_OnCacheStatusChangedDelegate != null)) {
                 m_OnCacheStatusChangedDelegate(ChangeType, GroupPath);
-                return;
             }
         }
 
         public void OnBrowseValuesChanged(CrystalReportsControllersLib.CrBrowseValuesChangedEnum ChangeType, CrystalReportsDataDefModelLib.ISCRTable Table, CrystalReportsDataDefModelLib.Fields Fields) {
             if ((m_OnBrowseValuesChangedDelegate != null)) {
                 m_OnBrowseValuesChangedDelegate(ChangeType, Table, Fields);
-                return;
             }
         }
 
         public void OnSearchResultChanged(CrystalReportsControllersLib.CrSearchResultChangedEnum ChangeType, CrystalReportsControllersLib.RowsetSearchResult SearchResult, bool IsFinished) {
             if ((m_OnSearchResultChangedDelegate != null)) {
                 m_OnSearchResultChangedDelegate(ChangeType, SearchResult, IsFinished);
-                return;
             }
         }
 
         public void OnCacheStatusChanging(CrystalReportsControllersLib.CrCacheStatusChangedEnum ChangeType, CrystalReportsDataDefModelLib.ISCRGroupPath GroupPath) {
             if ((m_OnCacheStatusChangingDelegate != null)) {
                 m_OnCacheStatusChangingDelegate(ChangeType, GroupPath);
-                return;
             }
         }
 
