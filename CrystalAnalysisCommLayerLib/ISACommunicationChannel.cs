@@ -5,9 +5,9 @@ using System.Runtime.InteropServices;
 namespace CrystalAnalysisCommLayerLib
 {
     /// <summary>
-    /// Dual interface of the communication channels, rebuilt from the members of
-    /// CommunicationChannelClass and SimpleCommunicationChannelClass in the same order, with the
-    /// same DispIds and marshalling.
+    /// Dual interface of the communication channels: the members of CommunicationChannelClass
+    /// and SimpleCommunicationChannelClass, in the same order, with the same DispIds and
+    /// marshalling.
     /// </summary>
     // The type library's IID of this interface is not known here: a fresh GUID.
     [ComImport, Guid("BA50C78E-1441-4C17-A565-174A25912F8D"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]

@@ -1,8 +1,8 @@
 namespace CrystalReportsControllersLib {
 
     /// <summary>
-    /// Default interface of ReportSectionControllerClass, rebuilt from the class's members in the
-    /// same order, with the same DispIds and marshalling.
+    /// Default interface of ReportSectionControllerClass: the class's members, in the same order,
+    /// with the same DispIds and marshalling.
     /// </summary>
     // The type library's IID of this interface is not known here: a fresh GUID.
     [System.Runtime.InteropServices.GuidAttribute("24B72FB4-238A-4D35-A82E-8B9C56DCD764")]

@@ -4,8 +4,8 @@ namespace CrystalReportsControllersLib
   using System.Runtime.InteropServices;
 
   /// <summary>
-  /// Default interface of ReportSourceClass, rebuilt from the class's members in the same order,
-  /// with the same DispIds and marshalling.
+  /// Default interface of ReportSourceClass: the class's members, in the same order, with the
+  /// same DispIds and marshalling.
   /// </summary>
   // The type library's IID of this interface is not known here: a fresh GUID.
   [ComImport, Guid("B1E4C4F1-C024-479A-A847-68FBF408D40A")]
