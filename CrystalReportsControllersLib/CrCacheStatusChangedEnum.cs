@@ -10,11 +10,11 @@ namespace CrystalReportsControllersLib
     public enum CrCacheStatusChangedEnum
     {
         /// <summary>
-        /// TypeLibVar 0x40 marks a member hidden in the type library, though it stays usable.
+        /// FHidden marks a member hidden in the type library, though it stays usable.
         /// </summary>
-        [TypeLibVar(0x40)]
+        [TypeLibVar(TypeLibVarFlags.FHidden)]
         crCacheStatus_RowsetDirty = 1,
-        [TypeLibVar(0x40)]
+        [TypeLibVar(TypeLibVarFlags.FHidden)]
         crCacheStatus_TotallerDirty = 2,
         crCacheStatus_ClientSideClear = 3,
         crCacheStatus_ServerSideClear = 4,

@@ -26,15 +26,15 @@ namespace CrystalReportsControllersLib
         /// <summary>
         /// Hidden in the type library, but the value stays in the numbering sequence.
         /// </summary>
-        [TypeLibVar(0x40)]
+        [TypeLibVar(TypeLibVarFlags.FHidden)]
         crErrConnectionDirectoryNotFetched = -2147213298,
-        [TypeLibVar(0x40)]
+        [TypeLibVar(TypeLibVarFlags.FHidden)]
         crErrInvalidReportObjectName = -2147213297,
-        [TypeLibVar(0x40)]
+        [TypeLibVar(TypeLibVarFlags.FHidden)]
         crErrInvalidReportSectionName = -2147213296,
-        [TypeLibVar(0x40)]
+        [TypeLibVar(TypeLibVarFlags.FHidden)]
         crErrRowsetNotFetched = -2147213295,
-        [TypeLibVar(0x40)]
+        [TypeLibVar(TypeLibVarFlags.FHidden)]
         crErrTotallerNotFetched = -2147213294,
         crErrInvalidTableLink = -2147213293,
         crErrTableLinkNotFound = -2147213292,
@@ -43,7 +43,7 @@ namespace CrystalReportsControllersLib
         crErrInvalidFieldHeading = -2147213289,
         crErrInvalidTable = -2147213288,
         crErrInvalidChartObject = -2147213287,
-        [TypeLibVar(0x40)]
+        [TypeLibVar(TypeLibVarFlags.FHidden)]
         crErrInvalidReportAreaName = -2147213286,
         crErrReportObjectNotFound = -2147213285,
         crErrInvalidReportObject = -2147213284,

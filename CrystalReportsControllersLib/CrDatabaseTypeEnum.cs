@@ -17,7 +17,7 @@ namespace CrystalReportsControllersLib
         /// <summary>
         /// Hidden in the type library; a consumer switching on the type should still expect it.
         /// </summary>
-        [TypeLibVar(0x40)]
+        [TypeLibVar(TypeLibVarFlags.FHidden)]
         crDatabaseType_ConnectionParameters = 5,
     }
 }

@@ -13,13 +13,13 @@ namespace CrystalReportsControllersLib
         /// <summary>
         /// Positive values are warnings; the operation still counts as succeeded.
         /// </summary>
-        [TypeLibVar(0x40)]
+        [TypeLibVar(TypeLibVarFlags.FHidden)]
         crErrNewerVersion = 0x41006,
-        [TypeLibVar(0x40)]
+        [TypeLibVar(TypeLibVarFlags.FHidden)]
         crErrOlderVersion = 0x41005,
-        [TypeLibVar(0x40)]
+        [TypeLibVar(TypeLibVarFlags.FHidden)]
         crErrLinkingWarning = 0x41002,
-        [TypeLibVar(0x40)]
+        [TypeLibVar(TypeLibVarFlags.FHidden)]
         crErrWarning = 0x41001,
         crErrSucceeded = 0,
         /// <summary>
@@ -37,7 +37,7 @@ namespace CrystalReportsControllersLib
         crErrNullResultInfo = -2147217405,
         crErrServerOutOfMemory = -2147217404,
         crErrServerConfigError = -2147217403,
-        [TypeLibVar(0x40)]
+        [TypeLibVar(TypeLibVarFlags.FHidden)]
         crErrDirectoryItemLogonFailed = -2147217402,
         crErrAgentTimeout = -2147217401,
         crErrVersionTooNew = -2147217400,
@@ -48,7 +48,7 @@ namespace CrystalReportsControllersLib
         crErrMissingParameterValueError = -2147217394,
         crErrDBLogonFailed = -2147217393,
         crErrFileExists = -2147217392,
-        [TypeLibVar(0x40)]
+        [TypeLibVar(TypeLibVarFlags.FHidden)]
         crErrDirectoryItemUnknownLogonFailed = -2147217391,
         crErrServerNotFound = -2147217390,
         crErrChannelNotReady = -2147217389,
@@ -56,9 +56,9 @@ namespace CrystalReportsControllersLib
         crErrConnectServer = -2147217387,
         crErrExceedAgentLimit = -2147217386,
         crErrRequestTimeout = -2147217385,
-        [TypeLibVar(0x40)]
+        [TypeLibVar(TypeLibVarFlags.FHidden)]
         crErrExceedLicenceLimit = -2147217384,
-        [TypeLibVar(0x40)]
+        [TypeLibVar(TypeLibVarFlags.FHidden)]
         crErrFormulaParseError = -2147217383,
         crErrInvalidParameterValue = -2147217382,
         crErrSSOContextExpired = -2147217381,

@@ -5,11 +5,11 @@ namespace CrystalReportsControllersLib
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// Declared IUnknown-based (InterfaceType 1), so calls go through the vtable in declaration
+    /// Declared IUnknown-based, so calls go through the vtable in declaration
     /// order; reordering, inserting or removing members here shifts every slot and calls the wrong
     /// native method.
     /// </summary>
-    [ComImport, TypeLibType((short) 16), InterfaceType((short) 1), Guid("CACBDB62-0B88-4EF4-98FC-773965C3CCEA")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden), InterfaceType(ComInterfaceType.InterfaceIsIUnknown), Guid("CACBDB62-0B88-4EF4-98FC-773965C3CCEA")]
     public interface ISCRAdvancedReportSource
     {
         /// <summary>

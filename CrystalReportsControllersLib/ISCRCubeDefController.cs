@@ -5,21 +5,21 @@ namespace CrystalReportsControllersLib
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// TypeLibType 4176 adds a flag beyond 4160; keep the declared values so the attributes keep
-    /// matching the registered type library.
+    /// FHidden is added to the dual and dispatchable flags; keep the declared flags so the
+    /// attributes keep matching the registered type library.
     /// </summary>
-    [ComImport, TypeLibType((short) 4176), Guid("7B2A926E-B7E6-11D3-9DCF-00902741EE80")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("7B2A926E-B7E6-11D3-9DCF-00902741EE80")]
     public interface ISCRCubeDefController
     {
         /// <summary>
         /// Advise and Unadvise take the listener as a bare IUnknown; call Unadvise with the same
         /// object passed to Advise, or the native side keeps its reference.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(2)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(2)]
         void Advise([MarshalAs(UnmanagedType.IUnknown)] object pVal);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(3)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(3)]
         void Unadvise([MarshalAs(UnmanagedType.IUnknown)] object pVal);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(6)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(6)]
         bool Fix([In, MarshalAs(UnmanagedType.Interface)] CrystalReportsDataDefModelLib.DataDefinition pDataDefinition);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(7)]
         bool CanUseAsMeasureField([In, MarshalAs(UnmanagedType.Interface)] CrystalReportsDataDefModelLib.ISCRField Field);

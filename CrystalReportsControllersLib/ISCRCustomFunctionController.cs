@@ -4,12 +4,12 @@ namespace CrystalReportsControllersLib
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, TypeLibType((short) 4160), Guid("AF27B067-EE49-4320-8021-7B86D71B5F25")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("AF27B067-EE49-4320-8021-7B86D71B5F25")]
     public interface ISCRCustomFunctionController
     {
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(2)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(2)]
         void Advise([In, MarshalAs(UnmanagedType.IUnknown)] object pVal);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(3)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(3)]
         void Unadvise([In, MarshalAs(UnmanagedType.IUnknown)] object pVal);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(6)][return: MarshalAs(UnmanagedType.Interface)]
         CrystalReportsDataDefModelLib.CustomFunctions GetCustomFunctions();

@@ -8,28 +8,28 @@ namespace CrystalReportsControllersLib
     using System.Security;
 
     /// <summary>
-    /// COM interop view of the engine's database controller; TypeLibType 0x1040 marks it dual and
-    /// dispatchable, so member order and each DispId must match the type library, and reordering or
-    /// renumbering breaks late-bound calls.
+    /// COM interop view of the engine's database controller; it is dual and dispatchable, so member
+    /// order and each DispId must match the type library, and reordering or renumbering breaks
+    /// late-bound calls.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1040), GuidAttribute("58486784-55AA-4139-BCA1-F4710B199E31")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), GuidAttribute("58486784-55AA-4139-BCA1-F4710B199E31")]
     public interface ISCRDatabaseController
     {
         /// <summary>
         /// Registers a callback object passed as IUnknown; every Advise should be paired with
         /// Unadvise on the same object, or the engine keeps a reference to it.
         /// </summary>
-        [TypeLibFunc((short) 0x40), DispId(3), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(3), MethodImpl(MethodImplOptions.InternalCall)]
         void Advise([In, MarshalAs(UnmanagedType.IUnknown)] object pVal);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(4)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(4)]
         void Unadvise([In, MarshalAs(UnmanagedType.IUnknown)] object pVal);
         /// <summary>
         /// BeginTransaction and EndTransaction are meant to bracket a batch of changes; keep each
         /// pair balanced, including when a call in between throws.
         /// </summary>
-        [TypeLibFunc((short) 0x40), DispId(7), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(7), MethodImpl(MethodImplOptions.InternalCall)]
         void BeginTransaction();
-        [DispId(8), TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(8), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         void EndTransaction();
         /// <summary>
         /// RelatedTableLinks is a VARIANT and may be omitted; Optional marshals the missing value
@@ -40,10 +40,10 @@ namespace CrystalReportsControllersLib
         [DispId(12), MethodImpl(MethodImplOptions.InternalCall)]
         void RemoveTable([In, MarshalAs(UnmanagedType.BStr)] string TableAlias);
         /// <summary>
-        /// TypeLibFunc 0x40 marks this member hidden in the type library; it is still callable
+        /// FHidden marks this member hidden in the type library; it is still callable
         /// through this interface.
         /// </summary>
-        [TypeLibFunc((short) 0x40), DispId(13), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(13), MethodImpl(MethodImplOptions.InternalCall)]
         void ModifyTableConnectionInfo([In, MarshalAs(UnmanagedType.BStr)] string TableAlias, [In, MarshalAs(UnmanagedType.Interface)] ConnectionInfo NewConnectionInfo);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(14)]
         void SetTableLocation([In, MarshalAs(UnmanagedType.Interface)] ISCRTable CurTable, [In, MarshalAs(UnmanagedType.Interface)] ISCRTable NewTable);
@@ -67,9 +67,9 @@ namespace CrystalReportsControllersLib
         /// bClientOnly is passed straight through as a COM boolean; ResetData and UpdateData share
         /// the flag with the same meaning.
         /// </summary>
-        [TypeLibFunc((short) 0x40), DispId(0x26), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x26), MethodImpl(MethodImplOptions.InternalCall)]
         void ResetData([In] bool bClientOnly);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(0x27)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x27)]
         void UpdateData([In, MarshalAs(UnmanagedType.Interface)] Database pDatabase, [In] bool bClientOnly);
         /// <summary>
         /// PromptProperties defaults to null, which marshals as a null interface pointer, so
@@ -123,7 +123,7 @@ namespace CrystalReportsControllersLib
         /// The returned interface is the engine's DataSet type from the referenced object model.
         /// </summary>
         [return: MarshalAs(UnmanagedType.Interface)]
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(0x36)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x36)]
         DataSet ToDataSet([MarshalAs(UnmanagedType.Struct), In] object data, [In, MarshalAs(UnmanagedType.BStr)] string TableAlias);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x38)]
         void SetSQLCommandTable([In, MarshalAs(UnmanagedType.Interface)] ConnectionInfo connInfo, [MarshalAs(UnmanagedType.BStr), In] string NewTableName, [In, MarshalAs(UnmanagedType.BStr)] string sqlString);

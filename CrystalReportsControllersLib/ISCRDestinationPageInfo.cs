@@ -8,10 +8,9 @@ namespace CrystalReportsControllersLib
     using System.Security;
 
     /// <summary>
-    /// Read-only result describing where a lookup landed; TypeLibType 0x1050 marks it dual,
-    /// dispatchable and hidden.
+    /// Read-only result describing where a lookup landed; dual, dispatchable and hidden.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1050), Guid("72A11292-B0A3-4232-84BF-5D1DF7D9C61B")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("72A11292-B0A3-4232-84BF-5D1DF7D9C61B")]
     public interface ISCRDestinationPageInfo
     {
         [DispId(1)]

@@ -8,10 +8,10 @@ namespace CrystalReportsControllersLib
     using System.Security;
 
     /// <summary>
-    /// InterfaceType 1 makes this an IUnknown-only vtable interface, so method order, not DispId,
+    /// InterfaceIsIUnknown makes this an IUnknown-only vtable interface, so method order, not DispId,
     /// fixes the binding; never reorder members.
     /// </summary>
-    [ComImport, InterfaceType((short) 1), Guid("BB72E25D-08E7-42C4-9E22-4E4EF5117C61"), TypeLibType((short) 0x10)]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIUnknown), Guid("BB72E25D-08E7-42C4-9E22-4E4EF5117C61"), TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface ISCREromRequester
     {
         /// <summary>

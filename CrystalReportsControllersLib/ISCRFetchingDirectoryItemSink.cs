@@ -11,7 +11,7 @@ namespace CrystalReportsControllersLib
     /// Callback the client implements for directory fetches; each fetch should end in exactly one
     /// of the two methods.
     /// </summary>
-    [ComImport, InterfaceType((short) 1), Guid("1ABC9794-5FFA-11D3-9D9D-00902741EE80"), TypeLibType((short) 0x10)]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIUnknown), Guid("1ABC9794-5FFA-11D3-9D9D-00902741EE80"), TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface ISCRFetchingDirectoryItemSink
     {
         [MethodImpl(MethodImplOptions.InternalCall)]

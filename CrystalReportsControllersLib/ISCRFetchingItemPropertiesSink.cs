@@ -11,7 +11,7 @@ namespace CrystalReportsControllersLib
     /// asPropertyValues arrives as a SAFEARRAY marshalled to System.Array; its element type is set
     /// by the engine.
     /// </summary>
-    [ComImport, InterfaceType((short) 1), Guid("1ABC9795-5FFA-11D3-9D9D-00902741EE80"), TypeLibType((short) 0x10)]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIUnknown), Guid("1ABC9795-5FFA-11D3-9D9D-00902741EE80"), TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface ISCRFetchingItemPropertiesSink
     {
         [MethodImpl(MethodImplOptions.InternalCall)]

@@ -11,7 +11,7 @@ namespace CrystalReportsControllersLib
     /// Progress callback; Progress is expected to lie between zero and ProgressMax, and callers
     /// should guard against ProgressMax being zero when computing a ratio, e.g. 25 of 100 is 25%.
     /// </summary>
-    [ComImport, InterfaceType((short) 1), Guid("A18C44C3-6329-11D4-9E18-00902741EE80"), TypeLibType((short) 0x10)]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIUnknown), Guid("A18C44C3-6329-11D4-9E18-00902741EE80"), TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface ISCRFetchingStatusSink
     {
         [MethodImpl(MethodImplOptions.InternalCall)]

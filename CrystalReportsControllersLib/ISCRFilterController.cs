@@ -11,7 +11,7 @@ namespace CrystalReportsControllersLib
     /// Edits the record filter by item index; indexes shift after AddItem, RemoveItem and MoveItem,
     /// so recompute them after each change.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1040), Guid("3AC68B80-BA24-41D3-877E-AC4874E57935")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("3AC68B80-BA24-41D3-877E-AC4874E57935")]
     public interface ISCRFilterController
     {
         /// <summary>
@@ -25,7 +25,7 @@ namespace CrystalReportsControllersLib
         /// <summary>
         /// Hidden member; Repair is passed straight to the engine.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(3), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(3), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         int RemoveItemEx([In] int IndexToRemove, [In] bool Repair);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(4)]
         void MoveItem([In] int IndexToMoveFrom, [In] int IndexToMoveTo);

@@ -7,7 +7,7 @@ namespace CrystalReportsControllersLib
     using System.Runtime.InteropServices;
     using System.Security;
 
-    [ComImport, TypeLibType((short) 0x1040), Guid("88DF5674-092A-4D40-8A48-193B3D4790D7")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("88DF5674-092A-4D40-8A48-193B3D4790D7")]
     public interface ISCRFormulaFieldController
     {
         /// <summary>

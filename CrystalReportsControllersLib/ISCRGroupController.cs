@@ -5,7 +5,7 @@ namespace CrystalReportsControllersLib {
     /// ISCRGroupController
     /// </summary>
     [global::System.Runtime.InteropServices.GuidAttribute("03E78635-9806-40EA-86FB-99B750316C55")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(0x1040)]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     public interface ISCRGroupController {
         

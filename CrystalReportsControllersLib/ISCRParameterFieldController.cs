@@ -5,7 +5,7 @@ namespace CrystalReportsControllersLib {
     /// ISCRParameterFieldController
     /// </summary>
     [global::System.Runtime.InteropServices.GuidAttribute("3AE3F2DC-D813-47F7-8184-C365EEE5CD45")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(0x1040)]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     public interface ISCRParameterFieldController {
         

@@ -5,7 +5,7 @@ namespace CrystalReportsControllersLib {
     /// ISCRPrintOutputController
     /// </summary>
     [global::System.Runtime.InteropServices.GuidAttribute("BE28E85E-8CF2-43DD-8936-967AE8E54B47")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(0x1040)]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     public interface ISCRPrintOutputController {
         

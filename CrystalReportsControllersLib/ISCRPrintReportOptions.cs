@@ -5,7 +5,7 @@ namespace CrystalReportsControllersLib {
     /// ISCRPrintReportOptions
     /// </summary>
     [global::System.Runtime.InteropServices.GuidAttribute("52AC4884-AC84-48FE-B420-C6FF9D97B9BE")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(0x1040)]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     public interface ISCRPrintReportOptions {
 

@@ -5,7 +5,7 @@ namespace CrystalReportsControllersLib {
     /// ISCRReportAreaController
     /// </summary>
     [global::System.Runtime.InteropServices.GuidAttribute("0CB7275D-175D-4044-8B09-794A78FCA989")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(0x1040)]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     public interface ISCRReportAreaController {
         

@@ -5,7 +5,7 @@ namespace CrystalReportsControllersLib {
     /// ISCRReportDefController
     /// </summary>
     [global::System.Runtime.InteropServices.GuidAttribute("CC623ECE-779F-11D4-9E20-00902741EE80")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(0x1040)]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     public interface ISCRReportDefController {
         

@@ -5,7 +5,7 @@ namespace CrystalReportsControllersLib {
     /// ISCRReportDefController2
     /// </summary>
     [global::System.Runtime.InteropServices.GuidAttribute("8B654221-CF28-4A26-9902-2226D56C8D60")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(0x1040)]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     public interface ISCRReportDefController2 : ISCRReportDefController {
 

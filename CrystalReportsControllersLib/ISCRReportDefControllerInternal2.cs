@@ -5,7 +5,7 @@ namespace CrystalReportsControllersLib {
     /// ISCRReportDefControllerInternal2
     /// </summary>
     [global::System.Runtime.InteropServices.GuidAttribute("DBB51C07-7B08-4717-B3AF-D6A29D942D6D")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(0x0010)]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [global::System.Runtime.InteropServices.InterfaceTypeAttribute(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     public interface ISCRReportDefControllerInternal2 {

@@ -5,7 +5,7 @@ namespace CrystalReportsControllersLib {
     /// ISCRReportObjectController
     /// </summary>
     [global::System.Runtime.InteropServices.GuidAttribute("B2865C7F-6544-4995-864B-6ECA50731013")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(0x1040)]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     public interface ISCRReportObjectController {
         

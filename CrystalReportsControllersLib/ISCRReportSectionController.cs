@@ -6,7 +6,7 @@ namespace CrystalReportsControllersLib {
     /// </summary>
     // The type library's IID of this interface is not known here: a fresh GUID.
     [System.Runtime.InteropServices.GuidAttribute("24B72FB4-238A-4D35-A82E-8B9C56DCD764")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(0x1040)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface ISCRReportSectionController {
 

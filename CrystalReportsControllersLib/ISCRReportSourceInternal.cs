@@ -3,11 +3,11 @@ namespace CrystalReportsControllersLib
     /// <summary>
     /// This interface is IUnknown-only, so calls are bound purely by vtable position and the
     /// DispIdAttribute values are never consulted. The member order below, including the property
-    /// accessors and ExportInternal, must stay as declared. TypeLibType 16 is the hidden type flag.
+    /// accessors and ExportInternal, must stay as declared.
     /// </summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.InterfaceTypeAttribute(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [global::System.Runtime.InteropServices.GuidAttribute("1C3E0BF3-9651-11D4-9C53-00A0C9A41661")]
     public interface ISCRReportSourceInternal
     {
@@ -60,14 +60,13 @@ namespace CrystalReportsControllersLib
         [global::System.Runtime.InteropServices.DispIdAttribute(4)]
         global::CrystalReportsDataDefModelLib.CeLocale ProductLocaleID
         {
-            // TypeLibFunc 64 is the hidden function flag, which affects only type-library
-            // browsing, not callability. The CeLocale enum crosses as its underlying integer
-            // value.
+            // FHidden affects only type-library browsing, not callability. The CeLocale enum
+            // crosses as its underlying integer value.
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
             get;
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
             [param: global::System.Runtime.InteropServices.InAttribute()]
             set;
         }
@@ -115,10 +114,10 @@ namespace CrystalReportsControllersLib
         global::CrystalReportsDataDefModelLib.CeLocale PreferredViewingLocaleID
         {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
             get;
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
             [param: global::System.Runtime.InteropServices.InAttribute()]
             set;
         }
@@ -131,11 +130,11 @@ namespace CrystalReportsControllersLib
         CrystalReportsControllersLib.SubreportController SubreportController
         {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
             [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
             [param: global::System.Runtime.InteropServices.InAttribute()]
             [param: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
             set;

@@ -1,12 +1,12 @@
 namespace CrystalReportsControllersLib
 {
     /// <summary>
-    /// TypeLibType 4176 adds the hidden flag to dual and dispatchable. The only declared member
+    /// The hidden flag is added to dual and dispatchable. The only declared member
     /// sits at DispId 11, and it occupies the first slot after IDispatch.
     /// </summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.InterfaceTypeAttribute(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsDual)]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4176)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [global::System.Runtime.InteropServices.GuidAttribute("D4487330-6DA9-11D4-8D35-00A0C9E71919")]
     public interface ISCRRowsetSearchResult
     {
