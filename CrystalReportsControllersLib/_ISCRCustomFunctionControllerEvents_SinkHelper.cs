@@ -7,7 +7,7 @@ namespace CrystalReportsControllersLib
     [System.Runtime.InteropServices.ClassInterface(
         System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.TypeLibType(
-        (short)(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden))]
+        System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public sealed class _ISCRCustomFunctionControllerEvents_SinkHelper
         : _ISCRCustomFunctionControllerEvents
     {

@@ -8,7 +8,7 @@ namespace CrystalReportsControllersLib
     /// the event interface to COM, and FHidden keeps the type out of type-library browsing.
     /// </summary>
     [global::System.Runtime.InteropServices.TypeLibType(
-        (short)(global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden))]
+        global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [global::System.Runtime.InteropServices.ClassInterface(
         global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     public sealed class _ISCRDatabaseControllerEvents_SinkHelper
