@@ -1,7 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using System.Runtime.CompilerServices;
-using System.Collections;
 namespace CrystalAnalysisCommLayerLib
 {
 	#region CaRequestPriorityEnum 

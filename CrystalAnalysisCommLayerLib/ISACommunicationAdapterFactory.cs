@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
-using System.Collections;
 namespace CrystalAnalysisCommLayerLib
 {
 	#region ISACommunicationAdapterFactory 

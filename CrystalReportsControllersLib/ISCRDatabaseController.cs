@@ -1,11 +1,8 @@
 namespace CrystalReportsControllersLib
 {
-    using CrystalReportsCommonObjectModelLib;
     using CrystalReportsDataDefModelLib;
-    using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
-    using System.Security;
 
     /// <summary>
     /// COM interop view of the engine's database controller; it is dual and dispatchable, so member

@@ -1,11 +1,9 @@
 namespace CrystalReportsControllersLib
 {
-    using CrystalReportsCommonObjectModelLib;
     using CrystalReportsDataDefModelLib;
     using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
-    using System.Security;
 
     /// <summary>
     /// Read-only result describing where a lookup landed; dual, dispatchable and hidden.

@@ -1,11 +1,9 @@
 namespace CrystalReportsControllersLib
 {
     using CrystalReportsCommonObjectModelLib;
-    using CrystalReportsDataDefModelLib;
     using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
-    using System.Security;
 
     /// <summary>
     /// InterfaceIsIUnknown makes this an IUnknown-only vtable interface, so method order, not DispId,

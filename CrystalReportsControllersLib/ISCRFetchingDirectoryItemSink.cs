@@ -5,7 +5,6 @@ namespace CrystalReportsControllersLib
     using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
-    using System.Security;
 
     /// <summary>
     /// Callback the client implements for directory fetches; each fetch should end in exactly one

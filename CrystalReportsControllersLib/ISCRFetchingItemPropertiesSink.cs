@@ -1,11 +1,9 @@
 namespace CrystalReportsControllersLib
 {
     using CrystalReportsCommonObjectModelLib;
-    using CrystalReportsDataDefModelLib;
     using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
-    using System.Security;
 
     /// <summary>
     /// asPropertyValues arrives as a SAFEARRAY marshalled to System.Array; its element type is set

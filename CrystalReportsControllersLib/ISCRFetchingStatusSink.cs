@@ -1,11 +1,8 @@
 namespace CrystalReportsControllersLib
 {
-    using CrystalReportsCommonObjectModelLib;
-    using CrystalReportsDataDefModelLib;
     using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
-    using System.Security;
 
     /// <summary>
     /// Progress callback; Progress is expected to lie between zero and ProgressMax, and callers

@@ -1,11 +1,9 @@
 namespace CrystalReportsControllersLib
 {
-    using CrystalReportsCommonObjectModelLib;
     using CrystalReportsDataDefModelLib;
     using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
-    using System.Security;
 
     /// <summary>
     /// Edits the record filter by item index; indexes shift after AddItem, RemoveItem and MoveItem,

@@ -1,11 +1,9 @@
 namespace CrystalReportsControllersLib
 {
-    using CrystalReportsCommonObjectModelLib;
     using CrystalReportsDataDefModelLib;
     using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
-    using System.Security;
 
     [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("88DF5674-092A-4D40-8A48-193B3D4790D7")]
     public interface ISCRFormulaFieldController

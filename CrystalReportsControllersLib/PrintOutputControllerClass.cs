@@ -1,7 +1,4 @@
 namespace CrystalReportsControllersLib {
-    using System;
-    using System.Runtime.InteropServices;
-    using System.Runtime.InteropServices.ComTypes;
 
     /// <summary>
     /// Runtime-callable wrapper for the engine's print/export controller. Because the class is

@@ -1,7 +1,4 @@
 namespace CrystalReportsControllersLib {
-    using System;
-    using System.Runtime.InteropServices;
-    using System.Runtime.InteropServices.ComTypes;
 
     /// <summary>
     /// Wrapper for the page-range options passed to PrintOutputControllerClass.PrintReport. Ranges

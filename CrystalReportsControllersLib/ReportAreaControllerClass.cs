@@ -1,7 +1,4 @@
 namespace CrystalReportsControllersLib {
-    using System;
-    using System.Runtime.InteropServices;
-    using System.Runtime.InteropServices.ComTypes;
 
     /// <summary>
     /// This wrapper has no TypeLibType attribute, unlike the creatable wrappers around it. It is

@@ -1,7 +1,4 @@
 namespace CrystalReportsControllersLib {
-    using System;
-    using System.Runtime.InteropServices;
-    using System.Runtime.InteropServices.ComTypes;
 
     /// <summary>
     /// This wrapper shares DispIds 2, 3 and 15 to 19 with ReportDefControllerClass and adds

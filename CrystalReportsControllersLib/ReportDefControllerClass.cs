@@ -1,7 +1,4 @@
 namespace CrystalReportsControllersLib {
-    using System;
-    using System.Runtime.InteropServices;
-    using System.Runtime.InteropServices.ComTypes;
 
     /// <summary>
     /// Creatable wrapper for the report-definition controller. It exposes the same chart and style

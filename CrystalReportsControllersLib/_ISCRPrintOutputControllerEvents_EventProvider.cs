@@ -1,5 +1,3 @@
-using System.Runtime;
-
 namespace CrystalReportsControllersLib {
     internal sealed partial class _ISCRPrintOutputControllerEvents_EventProvider : CrystalReportsControllersLib._ISCRPrintOutputControllerEvents_Event, System.IDisposable {
         

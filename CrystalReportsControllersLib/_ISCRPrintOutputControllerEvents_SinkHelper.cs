@@ -1,5 +1,3 @@
-using System.Runtime;
-
 namespace CrystalReportsControllersLib {
     /// <summary>
     /// ClassInterfaceType.None exposes only the implemented event interface to COM. The source

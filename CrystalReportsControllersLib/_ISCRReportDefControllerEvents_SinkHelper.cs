@@ -4,7 +4,6 @@ namespace CrystalReportsControllersLib
 {
     using System;
     using System.Runtime.InteropServices;
-    using System.Runtime.InteropServices.ComTypes;
 
     /// <summary>
     /// This is the object handed to Advise. ClassInterfaceType.None exposes only the implemented

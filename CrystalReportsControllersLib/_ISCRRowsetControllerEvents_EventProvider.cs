@@ -1,5 +1,3 @@
-using System.Runtime;
-
 namespace CrystalReportsControllersLib {
     internal sealed partial class _ISCRRowsetControllerEvents_EventProvider : CrystalReportsControllersLib._ISCRRowsetControllerEvents_Event, System.IDisposable {
         

@@ -1,5 +1,3 @@
-using System.Runtime;
-
 namespace CrystalReportsControllersLib {
     /// <summary>
     /// Same role as the print-output sink. Each instance forwards only the one rowset event whose

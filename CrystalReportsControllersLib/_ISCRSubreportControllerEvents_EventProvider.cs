@@ -1,5 +1,3 @@
-using System.Runtime;
-
 namespace CrystalReportsControllersLib {
     internal sealed partial class _ISCRSubreportControllerEvents_EventProvider : CrystalReportsControllersLib._ISCRSubreportControllerEvents_Event, System.IDisposable {
         
