@@ -38,7 +38,7 @@ namespace CrystalAnalysisCommLayerLib
 
     /// <summary>
     /// ComVisible(false) keeps these delegate types out of COM; they exist only to hold .NET
-    /// subscribers to the event interfaces above.
+    /// subscribers to the event interface above.
     /// </summary>
     [ComVisible(false)]
     public delegate void _ISACommunicationChannelEvents_OnAbortedEventHandler([In, MarshalAs(UnmanagedType.Interface)] ISACommunicationChannel pChannel);

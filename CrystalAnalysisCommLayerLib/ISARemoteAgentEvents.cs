@@ -49,7 +49,8 @@ namespace CrystalAnalysisCommLayerLib
     public delegate void _ISARemoteAgentEvents_OnTransactionEndedEventHandler([In] int nTransactionLevel);
 
     /// <summary>
-    /// The managed face of _ISARemoteAgentEvents, served by its provider in the same way.
+    /// The managed face of _ISARemoteAgentEvents: the runtime reads ComEventInterface and creates
+    /// the provider that connects these events to the COM object's connection point.
     /// </summary>
     [ComEventInterface(typeof(_ISARemoteAgentEvents), typeof(_ISARemoteAgentEvents_EventProvider)), ComVisible(false)]
     public interface _ISARemoteAgentEvents_Event

@@ -5,8 +5,8 @@ using System.Runtime.InteropServices;
 namespace CrystalReportsControllersLib
 {
     /// <summary>
-    /// This class, unlike the two above, carries no TypeLibType flags. Its event source list uses
-    /// the same double-null ending.
+    /// This class, unlike DataDefControllerClass and CubeDefControllerClass, carries no
+    /// TypeLibType flags. Its event source list uses the same double-null ending.
     /// </summary>
     [ComImport()]
     [ClassInterface(ClassInterfaceType.None)]
